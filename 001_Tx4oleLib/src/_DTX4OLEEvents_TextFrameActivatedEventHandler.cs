@@ -1,0 +1,10 @@
+namespace Tx4oleLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// TextFrameId names the frame that has just become active.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_TextFrameActivatedEventHandler(short TextFrameId);
+}

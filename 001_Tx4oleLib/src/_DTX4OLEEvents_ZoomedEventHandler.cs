@@ -1,0 +1,10 @@
+namespace Tx4oleLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Takes no arguments; the new zoom level has to be read from the control.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DTX4OLEEvents_ZoomedEventHandler();
+}

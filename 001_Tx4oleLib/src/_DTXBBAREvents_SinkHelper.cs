@@ -1,0 +1,48 @@
+namespace Tx4oleLib
+{
+    using System.Runtime.InteropServices;
+
+    [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
+    public sealed partial class _DTXBBAREvents_SinkHelper : _DTXBBAREvents
+    {
+        /// <summary>
+        /// COM calls this sink. Each sink holds a single handler, so the other two delegates stay
+        /// null and the null check skips them.
+        /// </summary>
+        public void MouseDown(short a, short b, int c, int d)
+        {
+            if (this.m_MouseDownDelegate != null)
+            {
+                this.m_MouseDownDelegate(a, b, c, d);
+            }
+        }
+
+        public void MouseMove(short a, short b, int c, int d)
+        {
+            if (this.m_MouseMoveDelegate != null)
+            {
+                this.m_MouseMoveDelegate(a, b, c, d);
+            }
+        }
+
+        public void MouseUp(short a, short b, int c, int d)
+        {
+            if (this.m_MouseUpDelegate != null)
+            {
+                this.m_MouseUpDelegate(a, b, c, d);
+            }
+        }
+
+        /// <summary>
+        /// Only the provider creates sinks. It sets the cookie after Advise and assigns exactly one
+        /// delegate.
+        /// </summary>
+        internal _DTXBBAREvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseMoveDelegate = null;
+            this.m_MouseUpDelegate = null;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace Tx4oleLib
+{
+    using System.Runtime.InteropServices;
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed partial class _DTXRULEREvents_SinkHelper
+    {
+        /// <summary>
+        /// Same dispatch as the bar's sink: each delegate is called only when it has been set.
+        /// </summary>
+        public void MouseDown(short a, short b, int c, int d)
+        {
+            if (this.m_MouseDownDelegate != null)
+            {
+                this.m_MouseDownDelegate(a, b, c, d);
+            }
+        }
+
+        public void MouseMove(short a, short b, int c, int d)
+        {
+            if (this.m_MouseMoveDelegate != null)
+            {
+                this.m_MouseMoveDelegate(a, b, c, d);
+            }
+        }
+
+        public void MouseUp(short a, short b, int c, int d)
+        {
+            if (this.m_MouseUpDelegate != null)
+            {
+                this.m_MouseUpDelegate(a, b, c, d);
+            }
+        }
+
+        /// <summary>
+        /// The constructor is internal, so only this assembly creates sinks. It starts with a zero
+        /// cookie and no handlers.
+        /// </summary>
+        internal _DTXRULEREvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseMoveDelegate = null;
+            this.m_MouseUpDelegate = null;
+        }
+    }
+}

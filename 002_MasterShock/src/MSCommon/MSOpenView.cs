@@ -1,0 +1,72 @@
+extern alias DB;
+using System;
+using System.Windows.Forms;
+
+using MasterShock.MSForms;
+using MasterShock.DockingMgrModule;
+using MasterShock.MSValutazione;
+using MasterShock.MSPrevenzione;
+using MasterShock.MSDocTemplate;
+using MasterShock.MSDocAzienda;
+using MasterShock.MSNews;
+using DevExpress.XtraEditors;
+
+using MasterShock.MSRichFolder;
+using MasterShock.MSInformazioni;
+using MasterShock.MSSCPrevenzione;
+using MasterShock.MSSCValutPrev;
+using MasterShock.MSEsportaLavori;
+using MasterShock.MSInstallPDB;
+using MasterShock.MSModPrevenz;
+using MasterShock.MSExportPlus;
+
+namespace MasterShock.MSCommon
+{
+    /// <summary>
+    /// Switches the main window's container panel between the home view and the main work view
+    /// through the shared module registry.
+    /// </summary>
+    class MSOpenView
+    {
+        public MSOpenView()
+        {
+        }
+
+        /// <summary>
+        /// Returns false after showing the error text, so callers can tell the switch failed
+        /// without handling the exception themselves.
+        /// </summary>
+        public Boolean OpenViewHome()
+        {
+            try
+            {
+                MasterShock.BaseModule.ModuleInfoCollection.ShowModule(MasterShock.BaseModule.ModuleInfoCollection.Instance["MSHomeView"], Program.m_gMainForm.m_cPnlContainer);
+                // Runs after ShowModule so every registered module refreshes against the view now
+                // shown.
+                MasterShock.BaseModule.ModuleInfoCollection.UpdateAllModules();
+            }
+            catch (Exception cException)
+            {
+                XtraMessageBox.Show( cException.Message, "MasterShock");
+                return false;
+            }
+            return true;
+        }
+        public Boolean OpenViewMainOper()
+        {
+            try
+            {
+                // The module key must match the registered name exactly; an unknown key lands in
+                // the catch and only shows a message.
+                MasterShock.BaseModule.ModuleInfoCollection.ShowModule(MasterShock.BaseModule.ModuleInfoCollection.Instance["MSMainOperView"], Program.m_gMainForm.m_cPnlContainer);
+                MasterShock.BaseModule.ModuleInfoCollection.UpdateAllModules();
+            }
+            catch (Exception cException)
+            {
+                XtraMessageBox.Show( cException.Message, "MasterShock");
+                return false;
+            }
+            return true;
+        }
+    }
+}

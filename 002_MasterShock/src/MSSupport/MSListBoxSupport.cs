@@ -1,0 +1,50 @@
+using System;
+using DevExpress.XtraEditors;
+using System.Windows.Forms;
+using MasterShock;
+using DevExpress.Xpo;
+
+
+
+
+namespace MasterShock.MSSupport
+{
+    class MSListBoxSupport
+    {
+
+        public MSListBoxSupport()
+		{}
+
+        public object GetSelRow(ListBoxControl cListBox)
+        {
+            object rowReturn = null;
+            try
+            {              
+
+
+                int cListBoxRow = cListBox.SelectedIndex;
+
+                // SelectedIndex is negative when nothing is selected, so return null before
+                // GetItem is called with an invalid index.
+                if (cListBoxRow < 0)
+                {
+                    return null;
+                }
+
+                rowReturn = cListBox.GetItem(cListBoxRow);
+
+            }
+            catch (Exception odbcGridView)
+            {
+                // Any failure is shown to the user here and turned into null, so callers cannot
+                // tell an error from an empty selection.
+                XtraMessageBox.Show(odbcGridView.Message, "MasterShock");
+                return null;
+            }
+
+            return rowReturn;
+
+        }        
+
+    }
+}

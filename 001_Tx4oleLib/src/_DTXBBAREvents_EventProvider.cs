@@ -9,6 +9,41 @@ namespace Tx4oleLib
 
     internal sealed partial class _DTXBBAREvents_EventProvider : IDisposable
     {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point.
+        /// </summary>
+        ~_DTXBBAREvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    foreach (_DTXBBAREvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_aEventSinkHelpers = null;
+                }
+                if (this.m_ConnectionPoint != null)
+                {
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs lazily on the first add_* and again after the last handler is removed, because the
         /// remove_* methods clear the connection point and the list. The byte array is the

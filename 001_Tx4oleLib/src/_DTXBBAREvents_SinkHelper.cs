@@ -5,6 +5,11 @@ namespace Tx4oleLib
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public sealed partial class _DTXBBAREvents_SinkHelper : _DTXBBAREvents
     {
+        public int m_dwCookie;
+        public _DTXBBAREvents_MouseDownEventHandler m_MouseDownDelegate;
+        public _DTXBBAREvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public _DTXBBAREvents_MouseUpEventHandler m_MouseUpDelegate;
+
         /// <summary>
         /// COM calls this sink. Each sink holds a single handler, so the other two delegates stay
         /// null and the null check skips them.

@@ -5,6 +5,11 @@ namespace Tx4oleLib
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class _DTXRULEREvents_SinkHelper
     {
+        public int m_dwCookie;
+        public _DTXBBAREvents_MouseDownEventHandler m_MouseDownDelegate;
+        public _DTXBBAREvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public _DTXBBAREvents_MouseUpEventHandler m_MouseUpDelegate;
+
         /// <summary>
         /// Same dispatch as the bar's sink: each delegate is called only when it has been set.
         /// </summary>

@@ -1,0 +1,7 @@
+namespace Tx4oleLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DTXBBAREvents_MouseUpEventHandler(short Button, short Shift, int X, int Y);
+}

@@ -1,24 +1,8 @@
-extern alias DB;
 using System;
 using System.Windows.Forms;
 
-using MasterShock.MSForms;
-using MasterShock.DockingMgrModule;
-using MasterShock.MSValutazione;
-using MasterShock.MSPrevenzione;
-using MasterShock.MSDocTemplate;
-using MasterShock.MSDocAzienda;
-using MasterShock.MSNews;
 using DevExpress.XtraEditors;
 
-using MasterShock.MSRichFolder;
-using MasterShock.MSInformazioni;
-using MasterShock.MSSCPrevenzione;
-using MasterShock.MSSCValutPrev;
-using MasterShock.MSEsportaLavori;
-using MasterShock.MSInstallPDB;
-using MasterShock.MSModPrevenz;
-using MasterShock.MSExportPlus;
 
 namespace MasterShock.MSCommon
 {

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
 using MasterShock.MSDb;
-using MasterShock.MSForm.MSResoc.MSResocMng;
-using MasterShock.MSForm.MSScadenz.MSScadenzMng;
 
 using PrintQuality = System.Drawing.Printing.PrinterResolutionKind;
 

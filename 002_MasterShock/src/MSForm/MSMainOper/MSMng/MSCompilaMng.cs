@@ -11,8 +11,6 @@ using DevExpress.Data.Filtering;
 
 using MasterShock.MSDb;
 
-using MasterShock.MSForm.MSInteg;
-using MasterShock.MSForm.MSReport;
 
 namespace MasterShock.MSForm.MSMainOper.MSMng
 {

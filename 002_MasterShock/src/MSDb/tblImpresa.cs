@@ -45,6 +45,7 @@ namespace MasterShock.MSDb
 			/// </summary>
 			Attivo,
 			Disattivo,
+			Eliminato,
 		}
 
 		#region VARS

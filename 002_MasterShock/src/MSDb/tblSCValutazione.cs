@@ -70,6 +70,11 @@ namespace MasterShock.MSDb
             HAV = 0, WBV
         }
 
+        public enum cIndBanca
+        {
+            Ispesl = 0, Umetech, Produttore
+        }
+
         #endregion
 
         /// <summary>

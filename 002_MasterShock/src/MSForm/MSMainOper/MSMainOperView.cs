@@ -22,6 +22,7 @@ using MasterShock.BaseModule;
 using MasterShock.MSDb;
 using MasterShock.MSDb.DbModello;
 
+using MasterShock.MSCommon;
 using MasterShock.MSSupport;
 using MasterShock.MSForm.MSMainOper.MSMng;
 
@@ -714,5 +715,359 @@ namespace MasterShock.MSForm.MSMainOper {
             }
             return true;
         }
+        #region Gestori della vista
+        //------------------------------
+        //Totali HAV e WBV delle schede visualizzate, con la classe di rischio
+        private bool CalcTotaleVibraz() {
+            MSValutazMng cClsMng = new MSValutazMng();
+            double dTotHav = 0;
+            double dTotWbv = 0;
+            MSValutazMng.cTypeRischio cRiscHav;
+            MSValutazMng.cTypeRischio cRiscWbv;
+            if (!cClsMng.CalcTotValutazioneVibrazione(m_cCollSCValut, out dTotHav, out dTotWbv)) {
+                return false;
+            }
+            if (!cClsMng.VerLimitHav(dTotHav, out cRiscHav) || !cClsMng.VerLimitWbv(dTotWbv, out cRiscWbv)) {
+                return false;
+            }
+            m_cLblHavOut.Text = "Esposizione Calcolata (HAV): " + dTotHav.ToString("0.00") + " m/s²";
+            m_cLblWbvOut.Text = "Esposizione Calcolata (WBV): " + dTotWbv.ToString("0.00") + " m/s²";
+            SetRischio(cRiscHav, m_cLblOutRiscHav, m_cPtcRischioHav);
+            SetRischio(cRiscWbv, m_cLblOutRiscWbv, m_cPtcRischioWbv);
+            //Aggiorno il numero di schede del gruppo
+            if (Program.g_Document.CCurValutazione != null) {
+                return InitLabelRptScheda(Program.g_Document.CCurValutazione);
+            }
+            return true;
+        }
+        //------------------------------
+        private void SetRischio(MSValutazMng.cTypeRischio cRisc, LabelControl cLbl, PictureEdit cPtc) {
+            cLbl.Text = cRisc.ToString();
+            //Basso: imChk, Medio: imChk2, Inaccettabile: imError
+            cPtc.Image = null;
+            if (cRisc == MSValutazMng.cTypeRischio.Basso) {
+                cPtc.Image = m_cImgListChk.Images[1];
+            }
+            if (cRisc == MSValutazMng.cTypeRischio.Medio) {
+                cPtc.Image = m_cImgListChk.Images[0];
+            }
+            if (cRisc == MSValutazMng.cTypeRischio.Inaccettabile) {
+                cPtc.Image = m_cImgListChk.Images[2];
+            }
+        }
+        //------------------------------
+        private bool InitLabelRptScheda(tblValutazione cValut) {
+            if (cValut == null) {
+                return false;
+            }
+            int nNum = (m_cCollSCValut != null) ? m_cCollSCValut.Count : 0;
+            m_cLblOutScSel.Text = "Gruppo di Lavoro: " + cValut.m_csNome + "   n. Schede: " + nNum;
+            return true;
+        }
+        //------------------------------
+        //Carica il gruppo del nodo selezionato o svuota la griglia delle schede
+        private bool LoadGruppoSel() {
+            tblValutazione cValut = null;
+            if (m_cTreeValut.FocusedNode != null && GetTreeSelValut(out cValut)) {
+                return LoadSCValutazione();
+            }
+            Program.g_Document.CCurValutazione = null;
+            m_cCollSCValut = null;
+            InitCollSCValut();
+            m_cGCValut.DataSource = m_cCollSCValut;
+            m_cTxtAggPrevenHav.Text = "";
+            m_cTxtAggPrevenWbv.Text = "";
+            m_cLblOutScSel.Text = "Nessun gruppo di lavoro selezionato";
+            return CalcTotaleVibraz();
+        }
+        //------------------------------
+        private bool GetGruppoSel(out tblValutazione cValut, bool bMsg) {
+            cValut = null;
+            if (m_cTreeValut.FocusedNode != null && GetTreeSelValut(out cValut)) {
+                return true;
+            }
+            if (bMsg) {
+                XtraMessageBox.Show("Selezionare un gruppo di lavoro valido nell'albero di sinistra!!!", "MasterShock");
+            }
+            return false;
+        }
+        //------------------------------
+        //Ricarica l'albero e rimette il fuoco sul gruppo
+        private void RefreshTree(tblValutazione cValut) {
+            if (!LoadTreeValutazioni()) {
+                return;
+            }
+            for (int i = 0; i < m_cTreeValut.AllNodesCount; i++) {
+                TreeListNode cNode = m_cTreeValut.GetNodeByVisibleIndex(i);
+                if (cNode != null && cValut != null && m_cTreeValut.GetDataRecordByNode(cNode) == cValut) {
+                    m_cTreeValut.FocusedNode = cNode;
+                    break;
+                }
+            }
+            LoadGruppoSel();
+            ModuleInfoCollection.UpdateAllModules();
+        }
+        //------------------------------
+        private bool Conferma(string csMsg) {
+            return XtraMessageBox.Show("Sicuro di volere eliminare " + csMsg + "?", "MasterShock", MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+        //------------------------------
+        private object GetGridSel(GridView cView) {
+            MSGridSupport cClsMng = new MSGridSupport();
+            if (!cClsMng.VerSelRow(cView) || !cClsMng.IsValidRow(cView)) {
+                return null;
+            }
+            return cClsMng.GetSelRow(cView);
+        }
+        //------------------------------
+        //Link e voci della To-Do list
+        private void m_cLnkPratica_Click(object sender, EventArgs e) {
+            new MSPraticaFrm(Program.g_Document.CCurPratica).ShowDialog();
+            ModuleInfoCollection.UpdateAllModules();
+        }
+        private void m_cPtcLavor_Click(object sender, EventArgs e) {
+            new MSLavoro.MSLavoroFrm(Program.g_Document.CCurLavoro).ShowDialog();
+            ModuleInfoCollection.UpdateAllModules();
+        }
+        private void m_cPtcComm_Click(object sender, EventArgs e) {
+            new MSCommittente.MSCommitFrm().ShowDialog();
+            ModuleInfoCollection.UpdateAllModules();
+        }
+        private void m_cPtcImpres_Click(object sender, EventArgs e) {
+            new MSImpresa.MSImpresFrm().ShowDialog();
+            ModuleInfoCollection.UpdateAllModules();
+        }
+        private void m_cLblAssLavor_Click(object sender, EventArgs e) {
+            tblValutazione cValut = null;
+            if (!GetGruppoSel(out cValut, true)) {
+                return;
+            }
+            new MSLavorFrm(cValut).ShowDialog();
+            RefreshTree(cValut);
+        }
+        private void m_cLblChkScValida_Click(object sender, EventArgs e) {
+            GestNewGruppo();
+        }
+        //------------------------------
+        //Barra superiore
+        private void m_cPtcPrat_Click(object sender, EventArgs e) {
+            Program.g_Document.ResetAllVariabili();
+            new MSOpenView().OpenViewHome();
+        }
+        private void m_cPtcClose_Click(object sender, EventArgs e) {
+            Program.m_gMainForm.Close();
+        }
+        private void m_cPtcStampa_Click(object sender, EventArgs e) {
+            GestCompila(MSCommonDef.cTypeStampa.Completa);
+        }
+        private void m_cPctManuale_Click(object sender, EventArgs e) {
+            string csFile = System.IO.Path.Combine(Application.StartupPath, "Manuale MasterShock.pdf");
+            if (!System.IO.File.Exists(csFile)) {
+                XtraMessageBox.Show("Il manuale di MasterShock non è stato trovato!!!", "MasterShock");
+                return;
+            }
+            try {
+                Process.Start(csFile);
+            } catch (Exception ex) {
+                XtraMessageBox.Show(ex.Message, "MasterShock");
+            }
+        }
+        //------------------------------
+        private bool GestCompila(MSCommonDef.cTypeStampa cType) {
+            MSDocument cDoc = Program.g_Document;
+            MSCompilaMng cClsMng = new MSCompilaMng();
+            string csMsg;
+            MSCompilaMng.cTypeError cErr;
+            bool bOk = (cType == MSCommonDef.cTypeStampa.Completa)
+                ? cClsMng.ValidateCompilazione(cDoc.CCurPratica, cDoc.CCurLavoro, cDoc.CCurCommittente, cDoc.CCurImpresa, cDoc.CCurValutazione, out csMsg, out cErr)
+                : cClsMng.ValidateSingleCompilazione(cDoc.CCurPratica, cDoc.CCurLavoro, cDoc.CCurCommittente, cDoc.CCurImpresa, cDoc.CCurValutazione, out csMsg, out cErr);
+            if (!bOk) {
+                XtraMessageBox.Show(csMsg, "MasterShock");
+                return false;
+            }
+            new MSTxCompValutFrm(cType, cDoc.CCurLavoro, cDoc.CCurCommittente, cDoc.CCurImpresa).ShowDialog();
+            return true;
+        }
+        //------------------------------
+        //Albero dei gruppi di lavoro
+        private void m_cTreeValut_AfterFocusNode(object sender, DevExpress.XtraTreeList.NodeEventArgs e) {
+            LoadGruppoSel();
+        }
+        private void m_cTreeValut_MouseDown(object sender, MouseEventArgs e) {
+            if (e.Button != MouseButtons.Right) {
+                return;
+            }
+            TreeListHitInfo cHit = m_cTreeValut.CalcHitInfo(new Point(e.X, e.Y));
+            if (cHit.Node != null) {
+                m_cTreeValut.FocusedNode = cHit.Node;
+            }
+        }
+        private void m_cTreeValut_DoubleClick(object sender, EventArgs e) {
+            tblValutazione cValut = null;
+            if (GetGruppoSel(out cValut, false)) {
+                GestModGruppo(cValut);
+            }
+        }
+        private void m_cMenuTreeSchede_Opening(object sender, CancelEventArgs e) {
+            TreeListNode cNode = m_cTreeValut.FocusedNode;
+            bool bGruppo = (cNode != null && cNode.Level == 2);
+            m_cBtnNewVibr.Enabled = (cNode != null && cNode.Level == 1);
+            m_cBtnModSched.Enabled = bGruppo;
+            m_cBtnAssScToLav.Enabled = bGruppo;
+            m_cBtnCompSc.Enabled = bGruppo;
+            m_cBtnDelScheda.Enabled = bGruppo;
+        }
+        private void m_cLblNewVibr_Click(object sender, EventArgs e) {
+            GestNewGruppo();
+        }
+        private void m_cBtnModSched_Click(object sender, EventArgs e) {
+            tblValutazione cValut = null;
+            if (GetGruppoSel(out cValut, true)) {
+                GestModGruppo(cValut);
+            }
+        }
+        private void m_cLnkDelVibr_Click(object sender, EventArgs e) {
+            tblValutazione cValut = null;
+            if (!GetGruppoSel(out cValut, true) || !Conferma("il gruppo di lavoro selezionato")) {
+                return;
+            }
+            MSValutazMng cClsMng = new MSValutazMng();
+            if (!cClsMng.DelValutazione(cValut)) {
+                return;
+            }
+            Program.g_Document.CCurValutazione = null;
+            RefreshTree(null);
+        }
+        private void m_cBtnCompSc_Click(object sender, EventArgs e) {
+            tblValutazione cValut = null;
+            if (GetGruppoSel(out cValut, true)) {
+                GestCompila(MSCommonDef.cTypeStampa.Scheda);
+            }
+        }
+        //------------------------------
+        //Nuovo gruppo sotto il nodo di livello 1 ("Vibrazione")
+        private bool GestNewGruppo() {
+            TreeListNode cNode = m_cTreeValut.FocusedNode;
+            while (cNode != null && cNode.Level > 1) {
+                cNode = cNode.ParentNode;
+            }
+            for (int i = 0; (cNode == null || cNode.Level != 1) && i < m_cTreeValut.AllNodesCount; i++) {
+                cNode = m_cTreeValut.GetNodeByVisibleIndex(i);
+            }
+            MSValutazMng cClsMng = new MSValutazMng();
+            if (!cClsMng.AddValutazione(cNode, Program.g_Document.CCurLavoro)) {
+                return false;
+            }
+            //Il nuovo gruppo e' l'ultimo nodo: LoadTreeValutazioni lo seleziona
+            RefreshTree(null);
+            return true;
+        }
+        private void GestModGruppo(tblValutazione cValut) {
+            MSSchedaFrm cFrm = new MSSchedaFrm(cValut);
+            cFrm.ShowDialog();
+            if (cFrm.BValid) {
+                RefreshTree(cValut);
+            }
+        }
+        //------------------------------
+        //Archivio attrezzature
+        private void m_cGVModel_DoubleClick(object sender, EventArgs e) {
+            GestAddSchedaToValut();
+        }
+        private void m_cLblNewArchSc_Click(object sender, EventArgs e) {
+            GestAttrezzo(null);
+        }
+        private void m_cLblModArchSc_Click(object sender, EventArgs e) {
+            HAV_WBV cHw = GetAttrezzoSel();
+            if (cHw != null) {
+                GestAttrezzo(cHw);
+            }
+        }
+        private void m_cLblDelArchSc_Click(object sender, EventArgs e) {
+            HAV_WBV cHw = GetAttrezzoSel();
+            if (cHw == null || !Conferma("l'attrezzo selezionato")) {
+                return;
+            }
+            MSModelloMng cClsMng = new MSModelloMng();
+            if (cClsMng.DelSCModello(cHw)) {
+                LoadSchedeModello();
+            }
+        }
+        private HAV_WBV GetAttrezzoSel() {
+            HAV_WBV cHw = (HAV_WBV)GetGridSel(m_cGVModel);
+            if (cHw == null) {
+                XtraMessageBox.Show("Selezionare un attrezzo nell'archivio!!!", "MasterShock");
+            }
+            return cHw;
+        }
+        private void GestAttrezzo(HAV_WBV cHw) {
+            MSAttrezzoFrm cFrm = new MSAttrezzoFrm(cHw);
+            cFrm.ShowDialog();
+            if (cFrm.BValid) {
+                LoadSchedeModello();
+            }
+        }
+        //------------------------------
+        //Schede del gruppo
+        private void m_cLblDelScVal_Click(object sender, EventArgs e) {
+            tblSCValutazione cSCVal = (tblSCValutazione)GetGridSel(m_cGVValut);
+            if (cSCVal == null) {
+                XtraMessageBox.Show("Selezionare una voce di valutazione!!!", "MasterShock");
+                return;
+            }
+            if (!Conferma("la voce di valutazione selezionata")) {
+                return;
+            }
+            MSValutazMng cClsMng = new MSValutazMng();
+            m_cCollSCValut.Remove(cSCVal);
+            if (!cClsMng.DelSCValutazione(cSCVal)) {
+                return;
+            }
+            CalcTotaleVibraz();
+            InitChkTodoList();
+        }
+        private void m_cGVValut_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e) {
+            string csMsg = "Doppio clic su un attrezzo dell'archivio per aggiungerlo al gruppo di lavoro";
+            if (Program.g_Document.CCurValutazione == null) {
+                csMsg = "Selezionare un gruppo di lavoro nell'albero di sinistra";
+            }
+            Rectangle cRect = e.Bounds;
+            cRect.Inflate(-10, -10);
+            e.Graphics.DrawString(csMsg, m_cGCValut.Font, Brushes.DimGray, cRect);
+        }
+        //------------------------------
+        //Misure di prevenzione del gruppo
+        private void m_cTxtAggPreven_EditValueChanged(object sender, EventArgs e) {
+            if (Program.g_Document.CCurValutazione != null) {
+                Program.g_Document.CCurValutazione.m_csMyPrevenzioneHav = m_cTxtAggPrevenHav.Text;
+            }
+        }
+        private void m_cTxtAggPrevenWbv_EditValueChanged(object sender, EventArgs e) {
+            if (Program.g_Document.CCurValutazione != null) {
+                Program.g_Document.CCurValutazione.m_csMyPrevenzioneWbv = m_cTxtAggPrevenWbv.Text;
+            }
+        }
+        private void m_cLblAddPrev_Click(object sender, EventArgs e) {
+            SavePrevenzione();
+        }
+        private void m_cLblAddPrevWbv_Click(object sender, EventArgs e) {
+            SavePrevenzione();
+        }
+        private bool SavePrevenzione() {
+            tblValutazione cValut = null;
+            if (!GetGruppoSel(out cValut, true)) {
+                return false;
+            }
+            try {
+                cValut.m_csMyPrevenzioneHav = m_cTxtAggPrevenHav.Text;
+                cValut.m_csMyPrevenzioneWbv = m_cTxtAggPrevenWbv.Text;
+                cValut.Save();
+            } catch (Exception ex) {
+                XtraMessageBox.Show(ex.Message, "MasterShock");
+                return false;
+            }
+            return true;
+        }
+        #endregion
     }
 }

@@ -27,7 +27,7 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
 
             try 
             {
-                CriteriaOperator criteriaOperatorN = new BinaryOperator("m_cLavoro", cLavoro, BinaryOperatorType.Equal);
+                CriteriaOperator criteriaOperatorN = new ContainsOperator("tblLavImprese", new BinaryOperator("m_cLavoro", cLavoro, BinaryOperatorType.Equal));
 
                 XPCollection<tblImpresa> collImprese = new XPCollection<tblImpresa>(criteriaOperatorN);
 

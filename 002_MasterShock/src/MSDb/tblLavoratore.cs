@@ -8,7 +8,7 @@ namespace MasterShock.MSDb
     /// references, so the row does not depend on tblQualifica entries.
     /// </summary>
     [Persistent("tblArchLavoratore")]
-    public class tblArchLavoratore : XPObject
+    public class tblLavoratore : XPObject
     {
         [Persistent("tblLavoratore_csNome")]
         public string m_csNome;
@@ -25,12 +25,31 @@ namespace MasterShock.MSDb
         [Persistent("tblLavoratore_nIdImpresa"), Association("Impresa-Lavoratore")]
         public tblImpresa m_cImpresa;
 
-        public tblArchLavoratore()
+        [Persistent("tblLavoratore_nIdQualifica")]
+        public tblQualifica m_cQualifica;
+
+        [Persistent("tblLavoratore_nStato")]
+        public int m_nStato = (int)cStato.Attivo;
+
+        public enum cStato
+        {
+            Attivo,
+            Disattivo,
+            Eliminato
+        }
+
+        [Association("Valut_Lavor-Lavoratore", typeof(tblValut_Lavor))]
+        public XPCollection tblValutazioni
+        {
+            get { return GetCollection("tblValutazioni"); }
+        }
+
+        public tblLavoratore()
             : base()
         {
         }
 
-        public tblArchLavoratore(Session session)
+        public tblLavoratore(Session session)
             : base(session)
         {
         }

@@ -170,7 +170,7 @@ namespace MasterShock.MSForm.MSImpresa
             if (cImpresa == null)
                 return false;
 
-            MSImpresaMng cMng = new MSImpresaMng();
+            MSImpresaMng.MSImpresaMng cMng = new MSImpresaMng.MSImpresaMng();
             XPCollection<tblLavoratore> cList = null;
 
             // Only workers in the Attivo state are bound to the grid.
@@ -185,7 +185,7 @@ namespace MasterShock.MSForm.MSImpresa
         
         private bool LoadImpresa()
         {
-            MSImpresaMng cMng = new MSImpresaMng();
+            MSImpresaMng.MSImpresaMng cMng = new MSImpresaMng.MSImpresaMng();
             tblImpresa cImpresa = cMng.LoadImpreseByLavoro(Program.g_Document.CCurLavoro);
 
             // CCurImpresa is assigned even when the job has no company yet, leaving it null so
@@ -206,7 +206,7 @@ namespace MasterShock.MSForm.MSImpresa
 
         private bool LoadListImprese()
         {
-            MSImpresaMng cMng = new MSImpresaMng();
+            MSImpresaMng.MSImpresaMng cMng = new MSImpresaMng.MSImpresaMng();
             XPCollection<tblImpresa> cList = null;
           
             if (!cMng.LoadAllImprese(out cList, tblCommittente.cStato.Attivo))
@@ -322,7 +322,7 @@ namespace MasterShock.MSForm.MSImpresa
             if (cImpresa == null)
                 return false;
 
-            MSImpresaMng cMng = new MSImpresaMng();
+            MSImpresaMng.MSImpresaMng cMng = new MSImpresaMng.MSImpresaMng();
 
             if (!cMng.DelImpresa(cImpresa))
                 return false;
@@ -370,7 +370,7 @@ namespace MasterShock.MSForm.MSImpresa
             if(cLavoratore == null)
                 return false;
 
-            MSImpresaMng cMng = new MSImpresaMng();
+            MSImpresaMng.MSImpresaMng cMng = new MSImpresaMng.MSImpresaMng();
             if (!cMng.DelLavoratore(cLavoratore))
                 return false;
             

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -23,6 +25,48 @@ namespace MasterShock.Tests
             return Path.Combine(Path.GetTempPath(), "mstest_" + Guid.NewGuid().ToString("N") + ".mdb");
         }
 
+        /// <summary>
+        /// What Program.Main does after the licence check, up to the main window: the Italian
+        /// culture, the modules, the document, the models session on a copy of the shipped file
+        /// and the default session on a fresh file.
+        /// </summary>
+        public static void StartBehindLicence()
+        {
+            CultureInfo culture = new CultureInfo("it-IT", false);
+            culture.NumberFormat.NumberDecimalSeparator = ",";
+            culture.NumberFormat.NumberGroupSeparator = "";
+            culture.NumberFormat.NumberDecimalDigits = 6;
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("it");
+            BaseModule.ModulesRegistration.Register();
+
+            // The program reads its data files from Application.StartupPath, which under the test
+            // host is the host's own folder: the shipped files are put there as the install does.
+            foreach (string csFile in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "modelli")))
+            {
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "modelli"));
+                File.Copy(csFile, Path.Combine(Application.StartupPath, "modelli", Path.GetFileName(csFile)), true);
+            }
+
+            Program.g_Document = new MSDocument();
+            string csModelli = NewDbPath();
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "modelli", "SC_VIBR.mdb"), csModelli);
+            Session cSession;
+            Assert.True(new MSSupport.MSDbMng().InitAccess(csModelli, out cSession, true));
+            Program.g_Document.CSessionModelli = cSession;
+            NewDefaultSession();
+            Program.m_cThread = new Thread(() => { });
+        }
+
+        /// <summary>The main window as Main opens it (the splash thread is already over).</summary>
+        public static frmMain OpenMainWindow()
+        {
+            Program.m_gMainForm = new frmMain();
+            Program.m_gMainForm.Show();
+            Application.DoEvents();
+            return Program.m_gMainForm;
+        }
+
         public static string NewDefaultSession()
         {
             string csPath = NewDbPath();
@@ -37,7 +81,7 @@ namespace MasterShock.Tests
     /// </summary>
     sealed class DialogAnswerer : IDisposable
     {
-        private readonly Timer m_cTimer = new Timer();
+        private readonly System.Windows.Forms.Timer m_cTimer = new System.Windows.Forms.Timer();
         private readonly Queue<Action<Form>> m_qAnswers = new Queue<Action<Form>>();
         public readonly List<string> Messages = new List<string>();
 

@@ -231,12 +231,14 @@ namespace MasterShock.MSForm.MSMainOper
             this.m_cSubMenuOpen.Name = "m_cSubMenuOpen";
             this.m_cSubMenuOpen.Size = new System.Drawing.Size(111, 22);
             this.m_cSubMenuOpen.Text = "Apri";
+            this.m_cSubMenuOpen.Click += new System.EventHandler(this.m_cSubMenuOpen_Click);
             // 
             // m_cSubMenuSave
             // 
             this.m_cSubMenuSave.Name = "m_cSubMenuSave";
             this.m_cSubMenuSave.Size = new System.Drawing.Size(111, 22);
             this.m_cSubMenuSave.Text = "Salva";
+            this.m_cSubMenuSave.Click += new System.EventHandler(this.m_cBtnSave_Click);
             // 
             // MSTxCompValutFrm
             // 

@@ -615,9 +615,10 @@ namespace MasterShock.MSForm.MSMainOper
                     string		csImpNome		= cLav.m_cImpresa.m_csRagSoc;
                     string		csLavNome		= cLav.m_csCognome + " " + cLav.m_csNome;
 
-                    // The row is inserted before its cells are written, so the marker row keeps
-                    // moving below the rows being added.
-                    cMng1.TXT_TableInsertRow(ref m_cTXTextCtr, 1);
+                    // The first worker goes into the marker row; each further one gets a row
+                    // inserted after the row just written (an insert before the first would land
+                    // in the table holding the selection, and leave an empty row).
+                    if (nCurRowTxt > nCurRow) cMng1.TXT_TableInsertRow(ref m_cTXTextCtr, 1);
                     cMng1.TXT_TableInsertText(ref m_cTXTextCtr, nCurRowTxt, 1, nNumberTable, csImpNome);
                     cMng1.TXT_TableInsertText(ref m_cTXTextCtr, nCurRowTxt, 2, nNumberTable, csLavNome);
                     
@@ -678,7 +679,7 @@ namespace MasterShock.MSForm.MSMainOper
                             break;                
                     }
 
-                    cMng1.TXT_TableInsertRow(ref m_cTXTextCtr, 1);
+                    if (nCurRowTxt > nCurRow) cMng1.TXT_TableInsertRow(ref m_cTXTextCtr, 1);
                     cMng1.TXT_TableInsertText(ref m_cTXTextCtr, nCurRowTxt, 1, nNumberTable, csAttrezzatura);
                     cMng1.TXT_TableInsertText(ref m_cTXTextCtr, nCurRowTxt, 2, nNumberTable, csCorr);
                     cMng1.TXT_TableInsertText(ref m_cTXTextCtr, nCurRowTxt, 3, nNumberTable, csA8);
@@ -1149,6 +1150,7 @@ namespace MasterShock.MSForm.MSMainOper
             try
             {
                 string	csPath = Application.StartupPath + @"\documenti";
+                System.IO.Directory.CreateDirectory(csPath);
                 csName = Program.g_Document.CCurPratica.m_csNome;
                 MSTxtCtrMng	cMng1 = new MSTxtCtrMng();
                 csName = cMng1.TXT_EsportaWordFile(ref m_cTXTextCtr, csName, csPath);
@@ -1166,6 +1168,17 @@ namespace MasterShock.MSForm.MSMainOper
         private void m_cBtnSave_Click(object sender, EventArgs e)
         {
             GestSaveDocument();
+        }
+
+        /// <summary>
+        /// Opens a saved .doc, .rtf or .html file in place of the document, from the documenti
+        /// folder.
+        /// </summary>
+        private void m_cSubMenuOpen_Click(object sender, EventArgs e)
+        {
+            string		csFile	= string.Empty;
+            MSTxtCtrMng	cMng1	= new MSTxtCtrMng();
+            cMng1.TXT_InsFileWord(ref m_cTXTextCtr, ref csFile, Application.StartupPath + @"\documenti");
         }
 
         /// <summary>

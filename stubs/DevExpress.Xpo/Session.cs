@@ -142,6 +142,7 @@ namespace DevExpress.Xpo
             var old = Row(m, o.KeyValue);
             if (old != null) old.ReplaceWith(row); else doc.Root.Add(row);
             doc.Save(path);
+            foreach (var w in colls.ToList()) ((XPBaseCollection)w.Target)?.Follow(o);
         }
 
         internal void DeleteObject(XPBaseObject o)

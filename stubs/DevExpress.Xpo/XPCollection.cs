@@ -118,6 +118,14 @@ namespace DevExpress.Xpo
 
         internal void Drop(object o) { if (items != null) RemoveObject(o); }
 
+        // A loaded association collection follows a saved object's reference, as XPO keeps both
+        // ends of an association in step.
+        internal void Follow(object o)
+        {
+            if (items == null || owner == null || !ObjectType.IsInstanceOfType(o)) return;
+            if (ownerRef.Get(o) == owner) AddObject(o); else RemoveObject(o);
+        }
+
         protected object GetObject(int index) { return Items[index]; }
 
         public event ListChangedEventHandler ListChanged;

@@ -36,7 +36,7 @@ namespace MasterShock.Tests
             return (T)f.Controls.Find(csName, true)[0];
         }
 
-        static void Type(Form f, params string[] aNameText)
+        static void Fill(Form f, params string[] aNameText)
         {
             for (int i = 0; i < aNameText.Length; i += 2) C<Control>(f, aNameText[i]).Text = aNameText[i + 1];
         }
@@ -61,7 +61,7 @@ namespace MasterShock.Tests
         /// <summary>The job that the work view asks for on a new case.</summary>
         static tblLavoro NewJob()
         {
-            Show(new MSLavoroFrm(Program.g_Document.CCurLavoro), f => { Type(f, "m_cTxtOggetto", "Scavo"); Click(f, "m_cBtnSave"); });
+            Show(new MSLavoroFrm(Program.g_Document.CCurLavoro), f => { Fill(f, "m_cTxtOggetto", "Scavo"); Click(f, "m_cBtnSave"); });
             Assert.NotNull(Program.g_Document.CCurLavoro);
             return Program.g_Document.CCurLavoro;
         }
@@ -74,10 +74,10 @@ namespace MasterShock.Tests
         [Fact]
         public void JobDataAreSavedForTheCaseAndShownAgain()
         {
-            MSLavoroFrm cFrm = new MSLavoroFrm(null);
+            MSLavoroFrm cFrm = new MSLavoroFrm(Program.g_Document.CCurLavoro);
             Show(cFrm, f =>
             {
-                Type(f, "m_cTxtOggetto", "Rifacimento tetto", "m_cTxtComune", "Prato", "m_cTxtProv", "PO", "m_cTxtLuogo", "Via Roma 1");
+                Fill(f, "m_cTxtOggetto", "Rifacimento tetto", "m_cTxtComune", "Prato", "m_cTxtProv", "PO", "m_cTxtLuogo", "Via Roma 1");
                 C<DateEdit>(f, "m_cTxtData").DateTime = new DateTime(2026, 3, 2);
                 Click(f, "m_cBtnSave");
             });
@@ -92,7 +92,7 @@ namespace MasterShock.Tests
             Show(cFrm, f =>
             {
                 aShown = Texts(f, "m_cTxtOggetto", "m_cTxtComune", "m_cTxtProv", "m_cTxtLuogo");
-                Type(f, "m_cTxtOggetto", "Altro");
+                Fill(f, "m_cTxtOggetto", "Altro");
                 Message m = new Message();
                 typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { m, Keys.Escape });
             });
@@ -107,7 +107,7 @@ namespace MasterShock.Tests
             tblLavoro cLavoro = NewJob();
             new tblCommittente { m_csRagSociale = "Beta Srl", m_csCognome = "Zanella" }.Save();
 
-            Show(new MSCommitFrm(), f => { Type(f, "m_cTxtRagSoc", "Comune di Prato", "m_cTxtCognome", "Bianchi"); Click(f, "m_cBtnSave"); });
+            Show(new MSCommitFrm(), f => { Fill(f, "m_cTxtRagSoc", "Comune di Prato", "m_cTxtCognome", "Bianchi"); Click(f, "m_cBtnSave"); });
             tblCommittente cComm = Program.g_Document.CCurCommittente;
             Assert.Equal("Comune di Prato", cComm.m_csRagSociale);
             Assert.Same(cComm, cLavoro.m_cCommittente);
@@ -141,7 +141,7 @@ namespace MasterShock.Tests
             return new Action<Form>[]
             {
                 f => Click(f, "m_cLblInsLav"),
-                f => { Type(f, "m_cTxtNome", csNome, "m_cTxtCognome", csCognome); Click(f, "m_cBtnSave"); }
+                f => { Fill(f, "m_cTxtNome", csNome, "m_cTxtCognome", csCognome); Click(f, "m_cBtnSave"); }
             };
         }
 
@@ -149,7 +149,7 @@ namespace MasterShock.Tests
         public void ACompanyWithTwoWorkersIsSavedLinkedToTheJobAndShownAgain()
         {
             tblLavoro cLavoro = NewJob();
-            Action<Form> fill = f => Type(f, "m_cTxtSetProdImp", "Edilizia", "m_cTxtRagSocImp", "Alfa Costruzioni");
+            Action<Form> fill = f => Fill(f, "m_cTxtSetProdImp", "Edilizia", "m_cTxtRagSocImp", "Alfa Costruzioni");
             Show(new MSImpresFrm(), new[] { fill }.Concat(AddWorker("Mario", "Rossi")).Concat(AddWorker("Luca", "Verdi"))
                 .Concat(new Action<Form>[] { f => Click(f, "m_cBtnSave") }).ToArray());
 
@@ -180,7 +180,7 @@ namespace MasterShock.Tests
             NewJob();
             MSImpresFrm cFrm = new MSImpresFrm();
             List<string> aMsg = Show(cFrm,
-                f => { Type(f, "m_cTxtSetProdImp", "Edilizia", "m_cTxtRagSocImp", "Alfa Costruzioni"); Click(f, "m_cBtnSave"); },
+                f => { Fill(f, "m_cTxtSetProdImp", "Edilizia", "m_cTxtRagSocImp", "Alfa Costruzioni"); Click(f, "m_cBtnSave"); },
                 DialogAnswerer.Press("OK"),
                 f => Click(f, "m_cBtnClose"));
             Assert.Equal(new[] { "Inserire almeno un operaio per l'impresa!!!" }, aMsg);
@@ -195,8 +195,8 @@ namespace MasterShock.Tests
             MSLavortFrm cFrm = new MSLavortFrm(null);
             string[] aOffered = null;
             Show(cFrm,
-                f => { Type(f, "m_cTxtNome", "Mario", "m_cTxtCognome", "Rossi"); Click(f, "m_cBtnQualif"); },
-                f => { Type(f, "m_cTxtNome", "Carpentiere"); Click(f, "m_cBtnSave"); },
+                f => { Fill(f, "m_cTxtNome", "Mario", "m_cTxtCognome", "Rossi"); Click(f, "m_cBtnQualif"); },
+                f => { Fill(f, "m_cTxtNome", "Carpentiere"); Click(f, "m_cBtnSave"); },
                 f =>
                 {
                     LookUpEdit cLook = C<LookUpEdit>(f, "m_cLKQualif");

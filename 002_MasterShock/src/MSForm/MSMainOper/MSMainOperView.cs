@@ -553,9 +553,11 @@ namespace MasterShock.MSForm.MSMainOper {
             try {
                 //Ragguppo il grid
                 if (m_cCmbRagg.SelectedIndex == 0) {
+                    colm_csTIPO.GroupIndex = -1;
                     colm_csMARCA.GroupIndex = 1;
                 }
                 if (m_cCmbRagg.SelectedIndex == 1) {
+                    colm_csMARCA.GroupIndex = -1;
                     colm_csTIPO.GroupIndex = 1;
                 }
             } catch (Exception e) {

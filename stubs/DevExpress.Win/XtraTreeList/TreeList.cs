@@ -138,6 +138,14 @@ namespace DevExpress.XtraTreeList
             return null;
         }
 
+        // The product reads the node texts from their records when it draws them: here they are
+        // read again whenever the tree is shown.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible) RefreshTexts();
+            base.OnVisibleChanged(e);
+        }
+
         protected override void OnContextMenuStripChanged(EventArgs e)
         {
             m_cTree.ContextMenuStrip = ContextMenuStrip;

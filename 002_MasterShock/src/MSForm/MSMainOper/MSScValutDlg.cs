@@ -167,13 +167,13 @@ namespace MasterShock.MSForm.MSMainOper
             // 
             this.m_cLblTempEsp.Location = new Point(20, 60);
             this.m_cLblTempEsp.Name = "m_cLblTempEsp";
-            this.m_cLblTempEsp.Size = new Size(200, 14);
+            this.m_cLblTempEsp.Size = new Size(220, 14);
             this.m_cLblTempEsp.Text = "Tempo di esposizione (% di 8 ore)";
             // 
             // m_cTxtTempEsp
             // 
             this.m_cTxtTempEsp.EnterMoveNextControl = true;
-            this.m_cTxtTempEsp.Location = new Point(230, 57);
+            this.m_cTxtTempEsp.Location = new Point(245, 57);
             this.m_cTxtTempEsp.Name = "m_cTxtTempEsp";
             this.m_cTxtTempEsp.Size = new Size(100, 20);
             this.m_cTxtTempEsp.TabIndex = 0;
@@ -182,20 +182,20 @@ namespace MasterShock.MSForm.MSMainOper
             // 
             this.m_cLblFattCorr.Location = new Point(20, 95);
             this.m_cLblFattCorr.Name = "m_cLblFattCorr";
-            this.m_cLblFattCorr.Size = new Size(200, 14);
+            this.m_cLblFattCorr.Size = new Size(220, 14);
             this.m_cLblFattCorr.Text = "Fattore correttivo";
             // 
             // m_cTxtFattCorr
             // 
             this.m_cTxtFattCorr.EnterMoveNextControl = true;
-            this.m_cTxtFattCorr.Location = new Point(230, 92);
+            this.m_cTxtFattCorr.Location = new Point(245, 92);
             this.m_cTxtFattCorr.Name = "m_cTxtFattCorr";
             this.m_cTxtFattCorr.Size = new Size(100, 20);
             this.m_cTxtFattCorr.TabIndex = 1;
             // 
             // m_cBtnFattCorr
             // 
-            this.m_cBtnFattCorr.Location = new Point(336, 91);
+            this.m_cBtnFattCorr.Location = new Point(351, 91);
             this.m_cBtnFattCorr.Name = "m_cBtnFattCorr";
             this.m_cBtnFattCorr.Size = new Size(30, 22);
             this.m_cBtnFattCorr.TabIndex = 2;
@@ -204,7 +204,7 @@ namespace MasterShock.MSForm.MSMainOper
             // 
             // m_cBtnSave
             // 
-            this.m_cBtnSave.Location = new Point(210, 140);
+            this.m_cBtnSave.Location = new Point(225, 140);
             this.m_cBtnSave.Name = "m_cBtnSave";
             this.m_cBtnSave.Size = new Size(75, 25);
             this.m_cBtnSave.TabIndex = 3;
@@ -213,7 +213,7 @@ namespace MasterShock.MSForm.MSMainOper
             // 
             // m_cBtnClose
             // 
-            this.m_cBtnClose.Location = new Point(291, 140);
+            this.m_cBtnClose.Location = new Point(306, 140);
             this.m_cBtnClose.Name = "m_cBtnClose";
             this.m_cBtnClose.Size = new Size(75, 25);
             this.m_cBtnClose.TabIndex = 4;
@@ -222,7 +222,7 @@ namespace MasterShock.MSForm.MSMainOper
             // 
             // MSScValutDlg
             // 
-            this.ClientSize = new Size(384, 180);
+            this.ClientSize = new Size(400, 180);
             this.ControlBox = false;
             this.Controls.Add(this.m_cPnlMain);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;

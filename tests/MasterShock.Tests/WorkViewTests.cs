@@ -120,7 +120,6 @@ namespace MasterShock.Tests
 
         string Text(string csLabel) { return V<Control>(csLabel).Text; }
 
-
         /// <summary>Focuses the catalogue row of that tool (its groups opened) and double clicks it.</summary>
         List<string> AddFromCatalogue(string csAttrezzo, params Action<Form>[] aAnswers)
         {
@@ -145,7 +144,7 @@ namespace MasterShock.Tests
 
         TreeListNode Group(string csNome) { return Node(V<TreeList>("m_cTreeValut"), o => ((tblValutazione)o).m_csNome == csNome); }
 
-        static tblValutazione NewGroup(string csNome, params double[] aA8)
+        static void NewGroup(string csNome, params double[] aA8)
         {
             tblValutazione cVibr = new XPCollection<tblValutazione>().Single(v => v.m_csNome == "Vibrazione");
             tblValutazione cValut = new tblValutazione { m_csNome = csNome, m_cParent = cVibr, m_cLavoro = cVibr.m_cLavoro, m_nLevel = 1, m_nImgIndex = 2 };
@@ -153,7 +152,6 @@ namespace MasterShock.Tests
             // aA8: pairs of family (0 HAV, 1 WBV) and A(8)
             for (int i = 0; i < aA8.Length; i += 2)
                 new tblSCValutazione { m_cValutazione = cValut, m_nFamiglia = (int)aA8[i], m_dA8 = aA8[i + 1], m_dValore = 1, m_dTempEspPerc = 100, m_dFattCorr = 1 }.Save();
-            return cValut;
         }
 
         /// <summary>The HAV and WBV totals and classes the view shows.</summary>
@@ -162,9 +160,9 @@ namespace MasterShock.Tests
             return Text("m_cLblHavOut").Split(':')[1].Trim() + " " + Text("m_cLblOutRiscHav") + " / " + Text("m_cLblWbvOut").Split(':')[1].Trim() + " " + Text("m_cLblOutRiscWbv");
         }
 
-        static Action<Form> Esposizione(string csPerc, string csFatt = "1")
+        static Action<Form> Esposizione(string csPerc)
         {
-            return Press("m_cBtnSave", f => { C<TextEdit>(f, "m_cTxtTempEsp").Text = csPerc; C<TextEdit>(f, "m_cTxtFattCorr").Text = csFatt; });
+            return Press("m_cBtnSave", f => C<TextEdit>(f, "m_cTxtTempEsp").Text = csPerc);
         }
 
         // ---- tests -----------------------------------------------------------------------

@@ -96,6 +96,9 @@ namespace MasterShock
 
                 Session session = null;
 
+                // The splash would cover the message of a missing file and stay: it ends first.
+                if(!System.IO.File.Exists(sCs)) EndSplash(false);
+
                 // If the database cannot be opened, Main returns and the main form is never
                 // created.
                 if(cDbMng.InitAccess(sCs, out session, true) == false) return;
@@ -104,10 +107,12 @@ namespace MasterShock
             }
             catch(Exception exc)
             {
+                EndSplash(false);
                 DevExpress.XtraEditors.XtraMessageBox.Show(exc.Message);
                 return;
             }
 
+            EndSplash(true);
             m_gMainForm = new frmMain();
             
             Application.Run(m_gMainForm);
@@ -132,6 +137,21 @@ namespace MasterShock
         }
 
         #region utilities...
+
+        /// <summary>
+        /// Ends the splash after its status texts (bWait) or at once. Mono's text drawing
+        /// (libgdiplus with Pango) crashes when two threads measure text at once, so no other
+        /// window is built while the splash is up.
+        /// </summary>
+        public static void EndSplash(bool bWait)
+        {
+            if(m_cThread != null && m_cThread.IsAlive)
+            {
+                if(!bWait) m_cThread.Abort();
+                m_cThread.Join();
+            }
+            Splasher.Close();
+        }
 
         /// <summary>
         /// Centres the container inside the host panel; for a host 1000 wide and a container 800

@@ -12,7 +12,7 @@ namespace MasterShock
         private static readonly object m_cLock = new object();
         private static Thread m_cThread = null;
         private static Form m_cForm = null;       // valorizzato mentre il form e' aperto
-        private static bool m_bClose = false;     // Close richiesto (anche prima di Show)
+        private static bool m_bClose = false;     // Close richiesto (anche prima che il form sia pronto)
         private static string m_csStatus = string.Empty;
 
         /// <summary>
@@ -73,15 +73,19 @@ namespace MasterShock
         }
 
         /// <summary>
-        /// Chiude lo splash da qualunque thread
+        /// Chiude lo splash da qualunque thread e ne attende la fine
         /// </summary>
         public static void Close()
         {
+            Thread cThread;
             lock (m_cLock)
             {
+                cThread = m_cThread;
+                if (cThread == null) return;
                 m_bClose = true;
                 if (m_cForm != null) m_cForm.BeginInvoke(new MethodInvoker(m_cForm.Close));
             }
+            if (cThread.IsAlive) cThread.Join();
         }
     }
 }

@@ -68,7 +68,7 @@ namespace MasterShock.Tests
         static bool WaitFor(Func<bool> bDone)
         {
             Stopwatch cWatch = Stopwatch.StartNew();
-            while (!bDone() && cWatch.ElapsedMilliseconds < 10000) { Application.DoEvents(); Thread.Sleep(20); }
+            while (!bDone() && cWatch.ElapsedMilliseconds < 10000) Thread.Sleep(20);
             return bDone();
         }
 
@@ -94,17 +94,18 @@ namespace MasterShock.Tests
         }
 
         [Fact]
-        public void SplashShowsItsStatusUntilTheMainWindowOpensOnTheHomeViewCentred()
+        public void SplashShowsItsStatusAndEndsBeforeTheMainWindowOpensOnTheHomeViewCentred()
         {
             TestSupport.StartBehindLicence();
-            Program.m_cThread = new Thread(() => typeof(Program).GetMethod("AppVisSplasher", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
+            Program.m_cThread = new Thread(() => { Splasher.Show(typeof(frmSplash)); Splasher.Status = "Caricamento Files..."; });
             Program.m_cThread.Start();
             Assert.True(WaitFor(() => Splash() != null && Find(Splash(), "m_cLblStatus").Text == "Caricamento Files..."));
 
-            MSHomeView cHome = OpenHome();
+            // What Main does before the main window.
+            Program.EndSplash(true);
+            Assert.Null(Splash());
 
-            Assert.True(WaitFor(() => Splash() == null));
-            Assert.False(Program.m_cThread.IsAlive);
+            MSHomeView cHome = OpenHome();
             Assert.NotNull(m_cMain.Icon);
             Assert.True(cHome.Visible);
             Assert.Same(m_cMain.m_cPnlContainer, cHome.Parent);

@@ -151,7 +151,9 @@ namespace MasterShock.Tests
                 Find(f, "m_cTxtNome").Text = "Cantiere Roma";
                 ((Button)Find(f, "m_cBtnSave")).PerformClick();
             };
-            using (new DialogAnswerer(cTypeNameAndSave, Cancel("MSLavoroFrm"), Cancel("MSCommitFrm"), Cancel("MSImpresFrm"), Cancel("MSLavorFrm")))
+            // The job dialog closed from its title bar: a default job is saved all the same.
+            Action<Form> cCloseJob = f => { Assert.Equal("MSLavoroFrm", f.GetType().Name); f.Close(); };
+            using (new DialogAnswerer(cTypeNameAndSave, cCloseJob, Cancel("MSCommitFrm"), Cancel("MSImpresFrm"), Cancel("MSLavorFrm")))
                 Raise(Find(cHome, "m_cLnkNuova"), "OnClick");
 
             Assert.Equal("Cantiere Roma", Program.g_Document.CCurPratica.m_csNome);

@@ -17,7 +17,7 @@ namespace MasterShock.MSForm.MSLavoro
         /// <summary>
         /// True after closing only when the job was saved; Escape and "Annulla" clear it.
         /// </summary>
-        private bool m_bValid = true;
+        private bool m_bValid = false;
 
         public bool BValid
         {

@@ -83,6 +83,7 @@ namespace MasterShock.Tests
         {
             Program.g_Document = null;
             Program.m_cThread = null;
+            Program.m_gMainForm = null;
             int nForms = Application.OpenForms.Count;
 
             typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);

@@ -272,6 +272,44 @@ namespace MasterShock.Tests
         }
 
         [Fact]
+        public void ASheetIsDeletedAfterAskingAndTheGroupKeepsItsOwnPreventionMeasures()
+        {
+            OpenCase(ReadyCase());
+            AddFromCatalogue("Smerigliatrice 230 mm 2200 W", Esposizione("50"));
+
+            using (new DialogAnswerer(DialogAnswerer.Press("No"))) Raise(V<Control>("m_cLblDelScVal"));
+            Assert.Single(new XPCollection<tblSCValutazione>());
+            using (new DialogAnswerer(DialogAnswerer.Press("Yes"))) Raise(V<Control>("m_cLblDelScVal"));
+            Assert.Empty(new XPCollection<tblSCValutazione>());
+            Assert.Equal("0,00 m/s² Nessuno / 0,00 m/s² Nessuno", Totals());
+
+            V<TextEdit>("m_cTxtAggPrevenHav").Text = "Guanti antivibranti";
+            V<TextEdit>("m_cTxtAggPrevenWbv").Text = "Sedile ammortizzato";
+            Raise(V<Control>("m_cLblAddPrevHav"));
+            Session cNew = new Session { ConnectionString = Session.DefaultSession.ConnectionString };
+            tblValutazione cSaved = new XPCollection<tblValutazione>(cNew).Single(v => v.m_csNome == "Nuovo Gruppo di Lavoro");
+            Assert.Equal(new[] { "Guanti antivibranti", "Sedile ammortizzato" }, new[] { cSaved.m_csMyPrevenzioneHav, cSaved.m_csMyPrevenzioneWbv });
+        }
+
+        [Fact]
+        public void TheCaseLinkEditsTheCurrentCaseAndPraticheGoesBackHomeWithTheContextCleared()
+        {
+            tblPratica cPratica = ReadyCase();
+            OpenCase(cPratica);
+
+            using (new DialogAnswerer(Press("m_cBtnSave", f => C<TextEdit>(f, "m_cTxtNome").Text = "Cantiere Via Roma")))
+                Raise(V<Control>("m_cLnkPratica"));
+            Assert.Equal("Cantiere Via Roma", cPratica.m_csNome);
+            Assert.Equal("Pratica: Cantiere Via Roma", Text("m_cLnkPratica"));
+
+            Raise(V<Control>("m_cPtcPrat"));
+            Assert.Null(Program.g_Document.CCurPratica);
+            Assert.Null(Program.g_Document.CCurLavoro);
+            Assert.True(ModuleInfoCollection.Instance["MSHomeView"].CModule.Visible);
+            Assert.False(m_cView.Visible);
+        }
+
+        [Fact]
         public void EditingASheetInTheGridRecomputesItsA8AndTheTotalsAndSavesIt()
         {
             tblPratica cPratica = ReadyCase();

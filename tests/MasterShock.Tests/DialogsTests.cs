@@ -150,8 +150,10 @@ namespace MasterShock.Tests
         {
             tblLavoro cLavoro = NewJob();
             Action<Form> fill = f => Fill(f, "m_cTxtSetProdImp", "Edilizia", "m_cTxtRagSocImp", "Alfa Costruzioni");
-            Show(new MSImpresFrm(), new[] { fill }.Concat(AddWorker("Mario", "Rossi")).Concat(AddWorker("Luca", "Verdi"))
-                .Concat(new Action<Form>[] { f => Click(f, "m_cBtnSave") }).ToArray());
+            // A worker dialog closed from its title bar adds nobody.
+            Action<Form>[] aClosed = { f => Click(f, "m_cLblInsLav"), f => f.Close() };
+            Assert.Empty(Show(new MSImpresFrm(), new[] { fill }.Concat(AddWorker("Mario", "Rossi")).Concat(aClosed).Concat(AddWorker("Luca", "Verdi"))
+                .Concat(new Action<Form>[] { f => Click(f, "m_cBtnSave"), f => f.Close(), f => f.Close() /* a message that should not come, and the dialog it leaves open */ }).ToArray()));
 
             tblImpresa cImpresa = new MSImpresaMng().LoadImpreseByLavoro(cLavoro);
             Assert.Equal("Alfa Costruzioni", cImpresa.m_csRagSoc);

@@ -13,6 +13,7 @@ using MasterShock.BaseModule;
 using MasterShock.MSCommon;
 using MasterShock.MSDb;
 using MasterShock.MSDb.DbModello;
+using MasterShock.MSForm.MSImpresa.MSImpresaMng;
 using MasterShock.MSForm.MSLavoro.MSLavoroMng;
 using MasterShock.MSForm.MSMainOper;
 using MasterShock.MSForm.MSMainOper.MSMng;
@@ -364,10 +365,14 @@ namespace MasterShock.Tests
             {
                 GridView cList = Get<GridView>(f, "m_cGVListLavor");
                 cList.ExpandAllGroups();
-                int h = 0;
-                while (((tblLavoratore)cList.GetRow(h)).m_csCognome != "Verdi") h++;
-                cList.FocusedRowHandle = h;
-                Raise(C<GridControl>(f, "m_cGCListLavor"), "OnDoubleClick");
+                // Rossi is already in the group: he is not linked again.
+                foreach (string csCognome in new[] { "Verdi", "Rossi" })
+                {
+                    int h = 0;
+                    while (((tblLavoratore)cList.GetRow(h)).m_csCognome != csCognome) h++;
+                    cList.FocusedRowHandle = h;
+                    Raise(C<GridControl>(f, "m_cGCListLavor"), "OnDoubleClick");
+                }
             })))
                 Raise(V<Control>("m_cLblAssLavor"));
             XPCollection<tblValut_Lavor> cLinks;
@@ -375,6 +380,9 @@ namespace MasterShock.Tests
             cMng.LoadValut_LavorByValut(out cLinks, Program.g_Document.CCurValutazione);
             Assert.Equal(new[] { "Rossi", "Verdi" }, cLinks.Select(l => l.m_cLavoratore.m_csCognome).OrderBy(c => c));
 
+            // A deleted worker of the same qualification is not linked to the new group.
+            tblLavoratore cDeleted = new tblLavoratore { m_csCognome = "Bianchi", m_csQualifica = "Muratore" };
+            Assert.True(new MSImpresaMng().DelLavoratore(cDeleted));
             Raise(V<Control>("m_cLblNewVibr"));
             List<string> aMsg = null;
             using (new DialogAnswerer(Press("m_cBtnOk", f =>

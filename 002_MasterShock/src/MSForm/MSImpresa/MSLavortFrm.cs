@@ -17,9 +17,10 @@ namespace MasterShock.MSForm.MSImpresa
         private tblLavoratore m_cLavoratore;
 
         /// <summary>
-        /// True after closing only when Ok filled the worker; Escape and "Annulla" clear it.
+        /// True after closing only when Ok filled the worker; Escape, "Annulla" and the title bar's
+        /// close button leave it false.
         /// </summary>
-        private bool m_bValid = true;
+        private bool m_bValid = false;
 
         public MSLavortFrm(tblLavoratore cLavoratore)
         {

@@ -285,8 +285,9 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
             try
             {
                 // Matches by the qualification's name text, not by object reference, so renaming a
-                // qualification detaches workers stored with the old name.
-                CriteriaOperator criteriaOperator = new BinaryOperator("m_csQualifica", cQual.m_csNome, BinaryOperatorType.Equal); 
+                // qualification detaches workers stored with the old name. Only active workers.
+                CriteriaOperator criteriaOperator = CriteriaOperator.And(new BinaryOperator("m_csQualifica", cQual.m_csNome, BinaryOperatorType.Equal),
+                    new BinaryOperator("m_nStato", (int)tblLavoratore.cStato.Attivo, BinaryOperatorType.Equal)); 
                 cCollLavor = new XPCollection<tblLavoratore>(criteriaOperator);
             }
             catch (Exception exc) 

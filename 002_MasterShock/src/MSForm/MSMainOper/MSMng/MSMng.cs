@@ -611,6 +611,19 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 
             try
             {
+                // A worker already linked to the assessment is not linked again.
+                XPCollection<tblValut_Lavor> cColl = GetValut_LavorByLavor_SCVaLut(cLavor, cValut);
+
+                if (null == cColl)
+                {
+                    return false;
+                }
+
+                if (0 < cColl.Count)
+                {
+                    return true;
+                }
+
                 tblValut_Lavor cValutLavor = new tblValut_Lavor();
                 cValutLavor.m_cLavoratore = cLavor;
                 cValutLavor.m_cValutazione = cValut;

@@ -82,6 +82,9 @@ namespace DevExpress.Xpo
             doc = d;
         }
 
+        // The file is read whole and not held open: this only drops what was read.
+        public void Disconnect() { doc = null; }
+
         public void Save(ICollection objects) { foreach (XPBaseObject o in objects.Cast<object>().ToList()) o.Save(); }
 
         public void Delete(ICollection objects) { foreach (XPBaseObject o in objects.Cast<object>().ToList()) o.Delete(); }

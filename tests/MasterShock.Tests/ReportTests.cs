@@ -232,6 +232,21 @@ namespace MasterShock.Tests
         }
 
         [Fact]
+        public void AReplacementThatHoldsTheSearchedTextIsInsertedOnce()
+        {
+            AxTx4oleLib.AxTXTextControl cTxt = new AxTx4oleLib.AxTXTextControl();
+            cTxt.SelText = "Lavoratori: Verdi, Verdi";
+            bool bDone = false;
+            // Run apart, so that a replacement found again fails the test instead of hanging it.
+            System.Threading.Thread t = new System.Threading.Thread(() => bDone = new MasterShock.MSSupport.MSTxtCtrMng().TXT_FindReplace(ref cTxt, "Verdi", "Sig. Verdi", 0)) { IsBackground = true };
+            t.Start();
+            Assert.True(t.Join(10000) && bDone);
+            cTxt.SelStart = 0;
+            cTxt.SelLength = int.MaxValue;
+            Assert.Equal("Lavoratori: Sig. Verdi, Sig. Verdi", cTxt.SelText);
+        }
+
+        [Fact]
         public void ANameWithAnotherExtensionIsNotSaved()
         {
             NewCase();

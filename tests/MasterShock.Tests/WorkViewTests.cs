@@ -361,6 +361,7 @@ namespace MasterShock.Tests
         public void WorkersAreLinkedToAGroupOneByOneOrByQualificationAndOneIsRequired()
         {
             OpenCase(ReadyCase());
+            List<int> aShown = new List<int>();
             using (new DialogAnswerer(Press("m_cBtnOk", f =>
             {
                 GridView cList = Get<GridView>(f, "m_cGVListLavor");
@@ -373,12 +374,20 @@ namespace MasterShock.Tests
                     cList.FocusedRowHandle = h;
                     Raise(C<GridControl>(f, "m_cGCListLavor"), "OnDoubleClick");
                 }
+                // Verdi's link is deleted again: the grid no longer shows it.
+                GridView cLinked = Get<GridView>(f, "m_cGVLavor");
+                aShown.Add(cLinked.RowCount);
+                cLinked.FocusedRowHandle = 1;
+                using (new DialogAnswerer(DialogAnswerer.Press("Yes")))
+                    Raise(C<Control>(f, "m_cLnkDelVibr"));
+                aShown.Add(cLinked.RowCount);
             })))
                 Raise(V<Control>("m_cLblAssLavor"));
             XPCollection<tblValut_Lavor> cLinks;
             MSValutazMng cMng = new MSValutazMng();
             cMng.LoadValut_LavorByValut(out cLinks, Program.g_Document.CCurValutazione);
-            Assert.Equal(new[] { "Rossi", "Verdi" }, cLinks.Select(l => l.m_cLavoratore.m_csCognome).OrderBy(c => c));
+            Assert.Equal(new[] { 2, 1 }, aShown);
+            Assert.Equal("Rossi", cLinks.Single().m_cLavoratore.m_csCognome);
 
             // A deleted worker of the same qualification is not linked to the new group.
             tblLavoratore cDeleted = new tblLavoratore { m_csCognome = "Bianchi", m_csQualifica = "Muratore" };

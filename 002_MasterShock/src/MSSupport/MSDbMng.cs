@@ -53,7 +53,7 @@ namespace MasterShock.MSSupport
 
 		/// <summary>
 		/// Unlike InitAccess, this connects at once, so any failure opening the file shows the
-		/// message and returns false.
+		/// message and returns false. The file is released again before returning.
 		/// </summary>
 		public bool VerConnAccess ( string csPathFile )
 		{
@@ -65,6 +65,7 @@ namespace MasterShock.MSSupport
 				string csString = AccessConnectionProvider.GetConnectionString ( csPathFile, "", "" );
 				cSession.ConnectionString = csString;
 				cSession.Connect();
+				cSession.Disconnect();
 			}
 			catch
 			{

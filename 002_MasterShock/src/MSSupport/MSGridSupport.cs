@@ -43,7 +43,7 @@ namespace MasterShock.MSSupport
 
         /// <summary>
         /// Returns null for an empty grid, for no selection, or on any error; otherwise returns the
-        /// row objects in the order of GetSelectedRows.
+        /// row objects in the order of GetSelectedRows, leaving out selected group rows.
         /// </summary>
         public ArrayList GetSelMultipleRow(GridView cGrid)
         {
@@ -60,6 +60,7 @@ namespace MasterShock.MSSupport
                 foreach (int item in arrSelRow)
                 {
                     // Elaboro la collection per singolo handle...
+                    if (cGrid.IsGroupRow(item)) continue;
                     object row = cGrid.GetRow(item);
                     Type type = row.GetType();
                     // add row sul'array temporaneo..

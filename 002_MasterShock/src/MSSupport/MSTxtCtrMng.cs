@@ -166,9 +166,9 @@ namespace MasterShock.MSSupport
                     cTxtCtr.SelLength = nSelLenght;
 
                     cTxtCtr.SelText = csVal;
-                    // Searching again from the position of the previous match means a csVal that
-                    // contains csVar can be found again after it is inserted.
-                    nCurInsPoint = cTxtCtr.Find(csVar, nCurInsPoint + 1, 16);
+                    // The next search starts after the inserted text, so a csVal that contains
+                    // csVar is not found again.
+                    nCurInsPoint = cTxtCtr.Find(csVar, nCurInsPoint + csVal.Length, 16);
                 }
             }
             catch (System.Exception Err)
@@ -359,10 +359,8 @@ namespace MasterShock.MSSupport
                 }
                 else
                 {
-                    // When the switch to portrait fails, the method stops without printing but
-                    // still returns true, unlike the landscape branch.
                     if (!cPrinterSetting.ChangePrinterOrientation(dlgPrint.PrinterSettings.PrinterName, false))
-                        return true;
+                        return false;
                 }
 
                 // The device context is given to the control as PrintDevice and must be released
@@ -374,7 +372,10 @@ namespace MasterShock.MSSupport
                 if (hDC != System.IntPtr.Zero)
                 {
                     if (!cPrinterSetting.DisconnectPrinter(hDC))
+                    {
+                        PrinterSetting.DeleteDC(hDC);
                         return false;
+                    }
                     PrinterSetting.DeleteDC(hDC);
                 }
             }
@@ -439,8 +440,8 @@ namespace MasterShock.MSSupport
             return true;
         }
         /// <summary>
-        /// The control is hidden during the load and shown again only after it succeeds, so any
-        /// failed step leaves it hidden.
+        /// The control is hidden during the load and shown again when the load ends, also after a
+        /// failed step.
         /// </summary>
         public bool TXT_LoadMemory(ref AxTx4oleLib.AxTXTextControl cTxtCtr, string csContent, int nFormat, int nCurSel, bool bResetContent)
         {
@@ -467,13 +468,15 @@ namespace MasterShock.MSSupport
 
                 cTxtCtr.PageWidth = (int)cTxtCtr.get_LoadSaveAttribute(Tx4oleLib.LoadSaveAttributeConstants.tx4olePageWidth);
                 cTxtCtr.PageHeight = (int)cTxtCtr.get_LoadSaveAttribute(Tx4oleLib.LoadSaveAttributeConstants.tx4olePageHeight);
-
-                cTxtCtr.Visible = true;
             }
             catch (System.Exception Err)
             {
                 XtraMessageBox.Show(Err.Message);
                 return false;
+            }
+            finally
+            {
+                cTxtCtr.Visible = true;
             }
 
             return true;

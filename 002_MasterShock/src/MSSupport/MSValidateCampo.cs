@@ -110,7 +110,7 @@ namespace MasterShock.MSSupport
         {
             try
             {
-                String m_csEmail = @"([a-zA-Z0-9_\\.\\-])+\@(([a-zA-Z0-9\\-])+\.)+([a-zA-Z0-9]{2,4})";
+                String m_csEmail = @"^([a-zA-Z0-9_\.\-])+\@(([a-zA-Z0-9\-])+\.)+([a-zA-Z0-9]{2,4})$";
                 System.Text.RegularExpressions.Regex m_Regex = new System.Text.RegularExpressions.Regex(m_csEmail);
                 System.Text.RegularExpressions.Match m_cMatch = m_Regex.Match(csEmail);
 

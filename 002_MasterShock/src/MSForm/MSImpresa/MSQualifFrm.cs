@@ -25,7 +25,7 @@ namespace MasterShock.MSForm.MSImpresa
         /// Callers read this through BValid after the form closes; only a successful save leaves it
         /// true, while Escape and the close button set it to false.
         /// </summary>
-        private bool m_bValid = true;
+        private bool m_bValid = false;
 
         #endregion
 

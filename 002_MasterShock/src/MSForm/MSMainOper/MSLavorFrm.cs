@@ -1095,8 +1095,11 @@ namespace MasterShock.MSForm.MSMainOper
       // cancello
       MSForm.MSMainOper.MSMng.MSValutazMng cMng = new MasterShock.MSForm.MSMainOper.MSMng.MSValutazMng();
       // The link is removed by its worker and evaluation pair, not by the row object. The link
-      // grid is not reloaded here, so the deleted row stays visible until the next LoadLavorat.
+      // grid is then reloaded, so the deleted row no longer counts for the check on save.
       if( !cMng.DelSCVAlut_LavorByLavor_SCVaLut( cDelValutLav.m_cLavoratore, cDelValutLav.m_cValutazione ) )
+        return false;
+
+      if( !LoadLavorat( m_cValut ) )
         return false;
 
       return true;
@@ -1262,9 +1265,15 @@ namespace MasterShock.MSForm.MSMainOper
       m_cValut.m_cQualif = cQualif;
 
       Program.g_Document.CCurValutazione = m_cValut; 
-      // This save happens outside any try block, so an exception here reaches the click handler
-      // unhandled.
-      Program.g_Document.CCurValutazione.Save();
+      try
+      {
+        Program.g_Document.CCurValutazione.Save();
+      }
+      catch( Exception eX )
+      {
+        XtraMessageBox.Show( eX.Message, "MasterShock" );
+        return false;
+      }
 
       // se ho scelto la qualifica allora associo tutti i lavoratori
       if( cQualif != null )

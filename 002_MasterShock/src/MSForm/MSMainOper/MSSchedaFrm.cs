@@ -30,7 +30,7 @@ namespace MasterShock.MSForm.MSMainOper
 		private DevExpress.XtraEditors.SimpleButton m_cBtnResetQlf;
 		private DevExpress.Xpo.XPView xpView1;
 
-		private bool m_bValid = true;
+		private bool m_bValid = false;
 		private tblValutazione m_cValutazione;
 
 		#endregion

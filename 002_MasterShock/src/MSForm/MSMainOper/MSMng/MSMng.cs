@@ -87,7 +87,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 // no level filter.
                 if (0 == cCollVal.Count)
                 {
-                    if (!CreateStructTreeValutazione(ref cCollVal))
+                    if (!CreateStructTreeValutazione(ref cCollVal, cLavoro))
                     {
                         return false;
                     }
@@ -114,7 +114,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
         /// level 1. The caller must pass an empty collection. Each node's parent must already be
         /// added before its child, and all three are saved in one call.
         /// </summary>
-        private bool CreateStructTreeValutazione(ref XPCollection<tblValutazione> cCollVal)
+        private bool CreateStructTreeValutazione(ref XPCollection<tblValutazione> cCollVal, tblLavoro cLavoro)
         {
             if (null == cCollVal)
             {
@@ -131,9 +131,8 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 tblValutazione cNodeRoot = new tblValutazione();
                 cNodeRoot.m_csNome = "Schede di Valutazione";
                 cNodeRoot.m_csDescr = "Schede di Valutazione";
-                // Nodes are tied to the document's current job, not to the job that was passed to
-                // the caller.
-                cNodeRoot.m_cLavoro = Program.g_Document.CCurLavoro;
+                // Nodes are tied to the job that was passed to the caller.
+                cNodeRoot.m_cLavoro = cLavoro;
                 cNodeRoot.m_cParent = null;
                 cNodeRoot.m_nImgIndex = 0;
                 cCollVal.Add(cNodeRoot);
@@ -141,7 +140,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 tblValutazione cNodeDefault = new tblValutazione();
                 cNodeDefault.m_csNome = "Vibrazione";
                 cNodeDefault.m_csDescr = "Vibrazione";
-                cNodeDefault.m_cLavoro = Program.g_Document.CCurLavoro;
+                cNodeDefault.m_cLavoro = cLavoro;
                 cNodeDefault.m_cParent = cNodeRoot;
                 cNodeDefault.m_nImgIndex = 1;
                 cCollVal.Add(cNodeDefault);
@@ -150,7 +149,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 cNodeDefault2.m_csNome = "Nuovo Gruppo di Lavoro";
                 cNodeDefault2.m_csDescr = "Nuovo Gruppo di Lavoro";
                 cNodeDefault2.m_nLevel = 1;
-                cNodeDefault2.m_cLavoro = Program.g_Document.CCurLavoro;
+                cNodeDefault2.m_cLavoro = cLavoro;
                 cNodeDefault2.m_cParent = cNodeDefault;
                 cNodeDefault2.m_nImgIndex = 2;
                 cCollVal.Add(cNodeDefault2);

@@ -104,12 +104,12 @@ namespace MasterShock.Tests
             }
         }
 
-        /// <summary>The document as the report window holds it.</summary>
-        static string Doc(MSTxCompValutFrm f)
+        /// <summary>The whole document a text control holds (the report window's m_cTXTextCtr).</summary>
+        static string Doc(AxTx4oleLib.AxTXTextControl cTxt)
         {
-            f.m_cTXTextCtr.SelStart = 0;
-            f.m_cTXTextCtr.SelLength = int.MaxValue;
-            return f.m_cTXTextCtr.SelText;
+            cTxt.SelStart = 0;
+            cTxt.SelLength = int.MaxValue;
+            return cTxt.SelText;
         }
 
         /// <summary>Fills Mono's file dialog (type, then name) and presses its Save or Open.</summary>
@@ -148,7 +148,7 @@ namespace MasterShock.Tests
         {
             NewCase();
             string csDoc = null;
-            Assert.Empty(Compila(MSCommonDef.cTypeStampa.Completa, f => csDoc = Doc(f)));
+            Assert.Empty(Compila(MSCommonDef.cTypeStampa.Completa, f => csDoc = Doc(f.m_cTXTextCtr)));
 
             foreach (string cs in new[] { "Lavoro: Ristrutturazione scuola", "Comune: Vigevano (PV)", "Cantiere: Via Roma 10", "Data: " + DateTime.Now.ToShortDateString(),
                 "Oggetto: Ristrutturazione scuola", "Data del lavoro: 02/03/2026", "Committente: Comune di Pavia", "Cognome e nome: Bianchi Anna",
@@ -176,7 +176,7 @@ namespace MasterShock.Tests
         {
             Program.g_Document.CCurValutazione = NewCase();
             string csDoc = null;
-            Assert.Empty(Compila(MSCommonDef.cTypeStampa.Scheda, f => csDoc = Doc(f)));
+            Assert.Empty(Compila(MSCommonDef.cTypeStampa.Scheda, f => csDoc = Doc(f.m_cTXTextCtr)));
 
             Assert.Contains("Lavoro: Ristrutturazione scuola", csDoc);
             Assert.Contains("Gruppo di lavoro: Finiture - Vibrazioni HAV", csDoc);
@@ -216,7 +216,7 @@ namespace MasterShock.Tests
             string csDir = System.IO.Path.Combine(Application.StartupPath, "documenti");
             Compila(MSCommonDef.cTypeStampa.Completa, f =>
             {
-                string csDoc = Doc(f);
+                string csDoc = Doc(f.m_cTXTextCtr);
                 ToolStripMenuItem cOpen = (ToolStripMenuItem)typeof(MSTxCompValutFrm).GetField("m_cSubMenuOpen", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 foreach (string csFile in new[] { "relazione_test.rtf", "relazione_test.html" })
                 {
@@ -226,7 +226,7 @@ namespace MasterShock.Tests
                     Assert.True(System.IO.File.Exists(System.IO.Path.Combine(csDir, csFile)));
                     f.m_cTXTextCtr.ResetContents();
                     Assert.Empty(Run(cOpen.PerformClick, FileDialog(csFile, nType)));
-                    Assert.Equal(csDoc, Doc(f));
+                    Assert.Equal(csDoc, Doc(f.m_cTXTextCtr));
                 }
             });
         }
@@ -241,9 +241,7 @@ namespace MasterShock.Tests
             System.Threading.Thread t = new System.Threading.Thread(() => bDone = new MasterShock.MSSupport.MSTxtCtrMng().TXT_FindReplace(ref cTxt, "Verdi", "Sig. Verdi", 0)) { IsBackground = true };
             t.Start();
             Assert.True(t.Join(10000) && bDone);
-            cTxt.SelStart = 0;
-            cTxt.SelLength = int.MaxValue;
-            Assert.Equal("Lavoratori: Sig. Verdi, Sig. Verdi", cTxt.SelText);
+            Assert.Equal("Lavoratori: Sig. Verdi, Sig. Verdi", Doc(cTxt));
         }
 
         [Fact]

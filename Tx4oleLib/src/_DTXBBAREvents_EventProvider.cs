@@ -54,7 +54,7 @@ namespace Tx4oleLib
             IConnectionPoint point = null;
             Guid riid = new Guid(new byte[] { 12, 0x71, 0xc9, 160, 0x86, 0x27, 0xdb, 0x11, 0xbd, 0xef, 0, 0x13, 0xd3, 80, 0x66, 0x7c });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -142,9 +142,9 @@ namespace Tx4oleLib
         /// The argument is cast to IConnectionPointContainer here, so an object of any other type
         /// throws InvalidCastException at construction.
         /// </summary>
-        public _DTXBBAREvents_EventProvider(object ConnectionPointContainer_Renamed)
+        public _DTXBBAREvents_EventProvider(object cConnectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer) ConnectionPointContainer_Renamed;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) cConnectionPointContainer;
         }
 
         /// <summary>

@@ -21,17 +21,17 @@ namespace AxTx4oleLib
 
         public AxTXButtonBar()
         {
-            string[] a = { "Carattere", "Paragrafo", "Taglia", "Copia", "Incolla" };
-            for (int i = 0; i < a.Length; i++)
+            string[] aCaptions = { "Carattere", "Paragrafo", "Taglia", "Copia", "Incolla" };
+            for (int i = 0; i < aCaptions.Length; i++)
             {
                 int n = i;
-                Button b = new Button { Text = a[i], Left = i * 80, Width = 78, Height = 24 };
-                b.Click += (s, e) => Do(n);
+                Button b = new Button { Text = aCaptions[i], Left = i * 80, Width = 78, Height = 24 };
+                b.Click += (s, e) => OnButtonClick(n);
                 Controls.Add(b);
             }
         }
 
-        void Do(int n)
+        void OnButtonClick(int n)
         {
             if (m_cText == null) return;
             if (n == 0) m_cText.FontDialog();

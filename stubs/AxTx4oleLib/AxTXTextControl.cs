@@ -18,7 +18,7 @@ namespace AxTx4oleLib
         string m_s = "";
         readonly List<string> m_aObj = new List<string>();
         List<List<int[]>> m_aTab;
-        int m_nStart, m_nLen, m_nBtn, m_nStat;
+        int m_nStart, m_nLen, m_nButtonBarHandle, m_nStatusBarHandle;
         bool m_bText, m_bSel;
         int[] m_aAttr = TxDoc.A4(), m_aPage = TxDoc.A4();
         readonly TextBox m_cBox = new TextBox { Multiline = true, ReadOnly = true, HideSelection = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, BackColor = Color.White };
@@ -51,14 +51,14 @@ namespace AxTx4oleLib
 
         public int ButtonBarHandle
         {
-            get { return m_nBtn; }
-            set { m_nBtn = value; AxTXButtonBar c = FromHandle(new IntPtr(value)) as AxTXButtonBar; if (c != null) c.m_cText = this; }
+            get { return m_nButtonBarHandle; }
+            set { m_nButtonBarHandle = value; AxTXButtonBar c = FromHandle(new IntPtr(value)) as AxTXButtonBar; if (c != null) c.m_cText = this; }
         }
 
         public int StatusBarHandle
         {
-            get { return m_nStat; }
-            set { m_nStat = value; m_cStatus = FromHandle(new IntPtr(value)) as AxTXStatusBar; m_bSel = true; }
+            get { return m_nStatusBarHandle; }
+            set { m_nStatusBarHandle = value; m_cStatus = FromHandle(new IntPtr(value)) as AxTXStatusBar; m_bSel = true; }
         }
 
         public int get_LoadSaveAttribute(LoadSaveAttributeConstants a)

@@ -92,18 +92,18 @@ namespace MasterShock
                 MSDbMng cDbMng = new MSDbMng();
                 // The model database is looked for in the modelli folder under the executable's
                 // directory.
-                string sCs = Application.StartupPath + @"/modelli/SC_VIBR.mdb";
+                string csDbPath = Application.StartupPath + @"/modelli/SC_VIBR.mdb";
 
-                Session session = null;
+                Session cSession = null;
 
                 // The splash would cover the message of a missing file and stay: it ends first.
-                if(!System.IO.File.Exists(sCs)) EndSplash(false);
+                if(!System.IO.File.Exists(csDbPath)) EndSplash(false);
 
                 // If the database cannot be opened, Main returns and the main form is never
                 // created.
-                if(cDbMng.InitAccess(sCs, out session, true) == false) return;
+                if(cDbMng.InitAccess(csDbPath, out cSession, true) == false) return;
 
-                g_Document.CSessionModelli = session;
+                g_Document.CSessionModelli = cSession;
             }
             catch(Exception exc)
             {

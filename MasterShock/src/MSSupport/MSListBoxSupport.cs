@@ -22,23 +22,23 @@ namespace MasterShock.MSSupport
             {              
 
 
-                int cListBoxRow = cListBox.SelectedIndex;
+                int nSelIndex = cListBox.SelectedIndex;
 
                 // SelectedIndex is negative when nothing is selected, so return null before
                 // GetItem is called with an invalid index.
-                if (cListBoxRow < 0)
+                if (nSelIndex < 0)
                 {
                     return null;
                 }
 
-                rowReturn = cListBox.GetItem(cListBoxRow);
+                rowReturn = cListBox.GetItem(nSelIndex);
 
             }
-            catch (Exception odbcGridView)
+            catch (Exception exc)
             {
                 // Any failure is shown to the user here and turned into null, so callers cannot
                 // tell an error from an empty selection.
-                XtraMessageBox.Show(odbcGridView.Message, "MasterShock");
+                XtraMessageBox.Show(exc.Message, "MasterShock");
                 return null;
             }
 

@@ -23,85 +23,85 @@ namespace MasterShock.MSSupport
 
             if (cCampo is ComboBoxEdit)
             {
-                ComboBoxEdit m_cCampo = (ComboBoxEdit)cCampo;
+                ComboBoxEdit cEdit = (ComboBoxEdit)cCampo;
 
-                if (string.IsNullOrEmpty(m_cCampo.Text))
+                if (string.IsNullOrEmpty(cEdit.Text))
                 {
-                    m_cCampo.Focus();
+                    cEdit.Focus();
                     XtraMessageBox.Show(csMsgErr, "MasterShock");
                     return false;
                 }
                 else
-                    m_cCampo.BackColor = System.Drawing.Color.White;
+                    cEdit.BackColor = System.Drawing.Color.White;
             }
             // ComboBoxEdit, LookUpEdit, DateEdit and MemoEdit derive from TextEdit, so they also
             // reach this Text test. A DateEdit with empty text fails here before its EditValue
             // check.
             if (cCampo is TextEdit)
             {
-                TextEdit m_cCampo = (TextEdit)cCampo;
+                TextEdit cEdit = (TextEdit)cCampo;
 
-                if (string.IsNullOrEmpty(m_cCampo.Text))
+                if (string.IsNullOrEmpty(cEdit.Text))
                 {
-                    m_cCampo.Focus();
+                    cEdit.Focus();
                     XtraMessageBox.Show(csMsgErr, "MasterShock");
                     return false;
                 }
                 else
-                    m_cCampo.BackColor = System.Drawing.Color.White;
+                    cEdit.BackColor = System.Drawing.Color.White;
             }
             if (cCampo is LookUpEdit)
             {
-                LookUpEdit m_cCampo = (LookUpEdit)cCampo;
+                LookUpEdit cEdit = (LookUpEdit)cCampo;
 
-                if (string.IsNullOrEmpty(m_cCampo.Text))
+                if (string.IsNullOrEmpty(cEdit.Text))
                 {
-                    m_cCampo.Focus();
+                    cEdit.Focus();
                     XtraMessageBox.Show(csMsgErr, "MasterShock");
                     return false;
                 }
                 else
-                    m_cCampo.BackColor = System.Drawing.Color.White;
+                    cEdit.BackColor = System.Drawing.Color.White;
             }
             if (cCampo is DateEdit)
             {
-                DateEdit m_cCampo = (DateEdit)cCampo;
+                DateEdit cEdit = (DateEdit)cCampo;
 
-                if (m_cCampo.EditValue == null)
+                if (cEdit.EditValue == null)
                 {
-                    m_cCampo.Focus();
+                    cEdit.Focus();
                     XtraMessageBox.Show(csMsgErr, "MasterShock");
                     return false;
                 }
                 else
-                    m_cCampo.BackColor = System.Drawing.Color.White;
+                    cEdit.BackColor = System.Drawing.Color.White;
             }
             if (cCampo is MemoEdit)
             {
-                MemoEdit m_cCampo = (MemoEdit)cCampo;
+                MemoEdit cEdit = (MemoEdit)cCampo;
 
-                if (string.IsNullOrEmpty(m_cCampo.Text))
+                if (string.IsNullOrEmpty(cEdit.Text))
                 {
-                    m_cCampo.Focus();
+                    cEdit.Focus();
                     XtraMessageBox.Show(csMsgErr, "MasterShock");
                     return false;
                 }
                 else
-                    m_cCampo.BackColor = System.Drawing.Color.White;
+                    cEdit.BackColor = System.Drawing.Color.White;
             }
             if (cCampo is RadioGroup)
             {
-                RadioGroup m_cCampo = (RadioGroup)cCampo;
+                RadioGroup cEdit = (RadioGroup)cCampo;
 
                 // SelectedIndex is -1 when no item is chosen.
-                if (m_cCampo.SelectedIndex == -1)
+                if (cEdit.SelectedIndex == -1)
                 {
-                    m_cCampo.Focus();
+                    cEdit.Focus();
                     XtraMessageBox.Show(csMsgErr, "MasterShock");
                     return false;
                 }
                 else
-                    m_cCampo.BackColor = System.Drawing.Color.White;
+                    cEdit.BackColor = System.Drawing.Color.White;
             }
             return true; 
         }
@@ -110,11 +110,11 @@ namespace MasterShock.MSSupport
         {
             try
             {
-                String m_csEmail = @"^([a-zA-Z0-9_\.\-])+\@(([a-zA-Z0-9\-])+\.)+([a-zA-Z0-9]{2,4})$";
-                System.Text.RegularExpressions.Regex m_Regex = new System.Text.RegularExpressions.Regex(m_csEmail);
-                System.Text.RegularExpressions.Match m_cMatch = m_Regex.Match(csEmail);
+                String csPattern = @"^([a-zA-Z0-9_\.\-])+\@(([a-zA-Z0-9\-])+\.)+([a-zA-Z0-9]{2,4})$";
+                System.Text.RegularExpressions.Regex cRegex = new System.Text.RegularExpressions.Regex(csPattern);
+                System.Text.RegularExpressions.Match cMatch = cRegex.Match(csEmail);
 
-                return m_cMatch.Success;
+                return cMatch.Success;
             }
             catch (Exception ex)
             {

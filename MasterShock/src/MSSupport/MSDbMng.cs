@@ -39,8 +39,7 @@ namespace MasterShock.MSSupport
 			// setto la stringa di connessione
 			try
 			{
-				string csString = AccessConnectionProvider.GetConnectionString ( csPathFile, "", "" );
-				cSession.ConnectionString = csString;
+				cSession.ConnectionString = AccessConnectionProvider.GetConnectionString ( csPathFile, "", "" );
 			}
 			catch
 			{
@@ -62,8 +61,7 @@ namespace MasterShock.MSSupport
 			// setto la stringa di connessione
 			try
 			{
-				string csString = AccessConnectionProvider.GetConnectionString ( csPathFile, "", "" );
-				cSession.ConnectionString = csString;
+				cSession.ConnectionString = AccessConnectionProvider.GetConnectionString ( csPathFile, "", "" );
 				cSession.Connect();
 				cSession.Disconnect();
 			}

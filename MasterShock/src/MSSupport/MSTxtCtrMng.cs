@@ -116,7 +116,7 @@ namespace MasterShock.MSSupport
 
             try
             {
-                if (sFile.ToString() != "")
+                if (sFile != "")
                 {
                     switch (dlgSave.FilterIndex)
                     {
@@ -188,38 +188,38 @@ namespace MasterShock.MSSupport
         {
             try
             {
-                short nRow = -1;
+                short nTableId = -1;
                 short nNextTable = 0;
                 short nCurTable = -1;
                 short nColumnIndex = 1;
                 string sVal;
-                long lCurInsPoint = 0;
+                long lDollarPos = 0;
                 // TableNext returns 0 once there are no more tables, and that value passed through
                 // nCurTable ends the loop.
                 while (nCurTable != 0)
                 {
-                    nNextTable = cTxtCtr.TableNext(nNextTable, ref nRow);
+                    nNextTable = cTxtCtr.TableNext(nNextTable, ref nTableId);
 
                     if (nNextTable != 0)
                     {
-                        int nRows = cTxtCtr.get_TableRows(nRow);
+                        int nRows = cTxtCtr.get_TableRows(nTableId);
 
                         for (short nIndex = 1; (nIndex <= nRows); nIndex++)
                         {
-                            cTxtCtr.SelStart = cTxtCtr.get_TableCellStart(nRow, nIndex, nColumnIndex) - 1;
-                            cTxtCtr.SelLength = cTxtCtr.get_TableCellLength(nRow, nIndex, nColumnIndex);
+                            cTxtCtr.SelStart = cTxtCtr.get_TableCellStart(nTableId, nIndex, nColumnIndex) - 1;
+                            cTxtCtr.SelLength = cTxtCtr.get_TableCellLength(nTableId, nIndex, nColumnIndex);
                             sVal = cTxtCtr.SelText;
 
                             if (string.IsNullOrEmpty(sVal)== false)
                             {
                                 cTxtCtr.CurrentInputPosition = cTxtCtr.CurrentInputPosition;
-                                lCurInsPoint = sVal.IndexOf("$", 0);
+                                lDollarPos = sVal.IndexOf("$", 0);
                                 // A "$" in the first character gives 0 and is not accepted, so
                                 // keys need at least one character before "$". For example, "AB$
                                 // rest" is cut to "AB$".
-                                if (lCurInsPoint > 0)
+                                if (lDollarPos > 0)
                                 {
-                                    sVal = sVal.Substring(0, (int)(lCurInsPoint + 1));
+                                    sVal = sVal.Substring(0, (int)(lDollarPos + 1));
 
                                     if (sVal == csFindVar)
                                     {
@@ -272,9 +272,9 @@ namespace MasterShock.MSSupport
                 return;
             }
         }
-        public void TXT_TableInsertRow(ref AxTx4oleLib.AxTXTextControl cTxtCtr, int nRow)
+        public void TXT_TableInsertRow(ref AxTx4oleLib.AxTXTextControl cTxtCtr, int nRowCount)
         {
-            cTxtCtr.TableInsertLines((Tx4oleLib.TableInsertConstants)2, (short)nRow);
+            cTxtCtr.TableInsertLines(Tx4oleLib.TableInsertConstants.tx4oleTableInsertAfter, (short)nRowCount);
         }
         public bool TXT_InsImg(ref AxTx4oleLib.AxTXTextControl cTxtCtr)
         {
@@ -290,7 +290,7 @@ namespace MasterShock.MSSupport
                 string sFile = dlgOpen.FileName;
                 if (System.IO.File.Exists(sFile))
                 {
-                    if (sFile.ToString() != "")
+                    if (sFile != "")
                         cTxtCtr.ObjectInsertAsChar(0, sFile, -1, 30, 30, 0, 0);
                 }
                 else
@@ -310,12 +310,11 @@ namespace MasterShock.MSSupport
         /// This is the same as value*14.4. A paper width of 850 gives 12240. Despite the name, the
         /// input is read as hundredths of an inch, the unit the .NET paper sizes use.
         /// </summary>
-        private double ConvertInchToTwips(double nValue)
+        private double ConvertInchToTwips(double dValue)
         {
             try
             {
-                double dReturnValue = (double)1440 * nValue / 100;
-                return dReturnValue;
+                return 1440 * dValue / 100;
             }
             catch (System.Exception Err)
             {
@@ -344,11 +343,7 @@ namespace MasterShock.MSSupport
                 dlgPrint.PrinterSettings.FromPage = 1;
                 dlgPrint.PrinterSettings.ToPage = cTxtCtr.CurrentPages;
 
-                System.Windows.Forms.DialogResult DResult;
-
-                DResult = dlgPrint.ShowDialog();
-
-                if (DResult != System.Windows.Forms.DialogResult.OK)
+                if (dlgPrint.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                     return false;
 
                 int nCvtValue = System.Convert.ToInt32(ConvertInchToTwips(dlgPrint.PrinterSettings.DefaultPageSettings.PaperSize.Width));
@@ -401,7 +396,6 @@ namespace MasterShock.MSSupport
                 // goes at the end of the document.
                 cTxtCtr.SelStart = -1;
                 cTxtCtr.SelText = ch.ToString();
-                int nPos = cTxtCtr.SelStart;
             }
             catch (System.Exception Err)
             {

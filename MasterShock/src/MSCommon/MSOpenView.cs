@@ -25,8 +25,7 @@ namespace MasterShock.MSCommon
             try
             {
                 MasterShock.BaseModule.ModuleInfoCollection.ShowModule(MasterShock.BaseModule.ModuleInfoCollection.Instance["MSHomeView"], Program.m_gMainForm.m_cPnlContainer);
-                // Runs after ShowModule so every registered module refreshes against the view now
-                // shown.
+                // Runs after ShowModule, so it refreshes the view now shown.
                 MasterShock.BaseModule.ModuleInfoCollection.UpdateAllModules();
             }
             catch (Exception cException)

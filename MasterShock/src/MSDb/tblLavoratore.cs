@@ -4,8 +4,8 @@ using DevExpress.Xpo;
 namespace MasterShock.MSDb
 {
     /// <summary>
-    /// Archived worker: name, surname and job title are kept as plain text rather than as
-    /// references, so the row does not depend on tblQualifica entries.
+    /// Archived worker: the job title is kept both as plain text (m_csQualifica) and as a
+    /// reference to its tblQualifica entry (m_cQualifica).
     /// </summary>
     [Persistent("tblArchLavoratore")]
     public class tblLavoratore : XPObject

@@ -61,8 +61,8 @@ namespace MasterShock.MSSupport
 	{
 		public PageOrientation Orientation;
 		/// <summary>
-		/// PaperSize and PaperSource here resolve through this file's usings, not to the
-		/// PrintQuality alias.
+		/// PaperSize and PaperSource here are this namespace's DEVMODE enums, not the
+		/// System.Drawing.Printing types.
 		/// </summary>
 		public PaperSize Size;
 		public PaperSource source;

@@ -21,7 +21,7 @@ namespace MasterShock.MSDb.DbModello
         /// <summary>
         /// Size -1 maps Note to an unlimited text column.
         /// </summary>
-        [DevExpress.Xpo.PersistentAttribute("Note"), DevExpress.Xpo.SizeAttribute(-1)]
+        [DevExpress.Xpo.PersistentAttribute("Note"), DevExpress.Xpo.SizeAttribute(DevExpress.Xpo.SizeAttribute.Unlimited)]
         public string m_csNote;
 
         public Fattori_Correttivi() : base() { }

@@ -70,7 +70,7 @@ namespace MasterShock.MSForm.MSCommittente.MSCommittenteMng
 
             try
             {
-                cComm.m_nStato = 1;
+                cComm.m_nStato = (int)tblCommittente.cStato.Disattivo;
                 cComm.Save();
             }
             catch(Exception exc)

@@ -56,12 +56,10 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
             if(cImpresa == null) 
                 return null;
 
-            CriteriaOperator LeftSide = new BinaryOperator("m_cImpresa",cImpresa, BinaryOperatorType.Equal);
-            CriteriaOperator RightSide = new BinaryOperator("m_nStato", (int) cStato, BinaryOperatorType.Equal); 
+            CriteriaOperator critImpresa = new BinaryOperator("m_cImpresa",cImpresa, BinaryOperatorType.Equal);
+            CriteriaOperator critStato = new BinaryOperator("m_nStato", (int) cStato, BinaryOperatorType.Equal); 
 
-            CriteriaOperator criteriaOp = CriteriaOperator.And(LeftSide,RightSide);
-
-            return criteriaOp;
+            return CriteriaOperator.And(critImpresa,critStato);
         }
 
         /// <summary>
@@ -210,9 +208,7 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
         public CriteriaOperator GetCritAllLavoratori(tblLavoratore.cStato cStato) 
         {
 
-            CriteriaOperator criteriaOp = new BinaryOperator("m_nStato",(int) cStato, BinaryOperatorType.Equal);
-
-            return criteriaOp;
+            return new BinaryOperator("m_nStato",(int) cStato, BinaryOperatorType.Equal);
         }
 
         public bool LoadAllLavoratori(out XPCollection<tblLavoratore> cCollLav, tblLavoratore.cStato cStato) 

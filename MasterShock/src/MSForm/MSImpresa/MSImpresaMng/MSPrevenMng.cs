@@ -17,7 +17,7 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
         /// description. Saving without setting them stores these values.
         /// </summary>
         int m_nClasseRischio = 3;
-        int m_nCategoria = 3;
+        int m_nCategoria = (int)tblPrevenzione.cTypeCateg.MisTecnOrganizz;
         bool m_bRiservato = false;
         string m_csDescr = null;
 

@@ -14,8 +14,8 @@ namespace MasterShock.MSForm.MSLavoro.MSLavoroMng
                 return null;
             try
             {
-                var p1 = new DevExpress.Data.Filtering.BinaryOperator("m_cPratica", cPratica, DevExpress.Data.Filtering.BinaryOperatorType.Equal); 
-                DevExpress.Xpo.XPCollection<MSDb.tblLavoro> cCollLav = new DevExpress.Xpo.XPCollection<MSDb.tblLavoro>(p1);
+                var cFilter = new DevExpress.Data.Filtering.BinaryOperator("m_cPratica", cPratica, DevExpress.Data.Filtering.BinaryOperatorType.Equal); 
+                DevExpress.Xpo.XPCollection<MSDb.tblLavoro> cCollLav = new DevExpress.Xpo.XPCollection<MSDb.tblLavoro>(cFilter);
                 if (cCollLav == null)
                     return null;
                 if (cCollLav.Count == 0)
@@ -35,8 +35,8 @@ namespace MasterShock.MSForm.MSLavoro.MSLavoroMng
                 return null;
             try
             {
-                var p1 = new DevExpress.Data.Filtering.BinaryOperator("m_cLavoro", cLavoro, DevExpress.Data.Filtering.BinaryOperatorType.Equal);
-                DevExpress.Xpo.XPCollection<MSDb.tblLavoro_Impresa> cColl = new DevExpress.Xpo.XPCollection<MSDb.tblLavoro_Impresa>(p1);
+                var cFilter = new DevExpress.Data.Filtering.BinaryOperator("m_cLavoro", cLavoro, DevExpress.Data.Filtering.BinaryOperatorType.Equal);
+                DevExpress.Xpo.XPCollection<MSDb.tblLavoro_Impresa> cColl = new DevExpress.Xpo.XPCollection<MSDb.tblLavoro_Impresa>(cFilter);
                 if (cColl == null)
                     return null;
                 return cColl;

@@ -251,10 +251,10 @@ namespace MasterShock.MSForm.MSImpresa
 
         private bool GestInsLavoratore(tblLavoratore cLavoratore)
         {
-            MSLavortFrm cLav = new MSLavortFrm(cLavoratore);
-            cLav.ShowDialog();
+            MSLavortFrm cFrm = new MSLavortFrm(cLavoratore);
+            cFrm.ShowDialog();
             
-            if (!cLav.BValid)
+            if (!cFrm.BValid)
                 return false;
 
             // The first worker added to a company with no loaded list gets an empty collection.
@@ -267,7 +267,7 @@ namespace MasterShock.MSForm.MSImpresa
                 m_cGCLavoratori.DataSource = cList;
             }
            
-           ((XPCollection<tblLavoratore>)m_cGCLavoratori.DataSource).Add(cLav.CLavoratore);
+           ((XPCollection<tblLavoratore>)m_cGCLavoratori.DataSource).Add(cFrm.CLavoratore);
            m_cGCLavoratori.RefreshDataSource();
 
             return true;
@@ -277,9 +277,7 @@ namespace MasterShock.MSForm.MSImpresa
         {
             // Empty list means there is nothing to select; the check runs before reading the
             // selected row.
-            Int32 iRow = m_cListImpr.ItemCount;
-
-            if (iRow == 0)
+            if (m_cListImpr.ItemCount == 0)
                 return false;
 
             MSListBoxSupport cSup = new MSListBoxSupport();
@@ -304,9 +302,7 @@ namespace MasterShock.MSForm.MSImpresa
 
         private bool GestDelImpresa()
         { 
-            Int32 iRow = m_cListImpr.ItemCount;
-
-            if (iRow == 0)
+            if (m_cListImpr.ItemCount == 0)
                 return false;
 
             // Deletion needs explicit confirmation; answering No leaves the data untouched.
@@ -345,10 +341,9 @@ namespace MasterShock.MSForm.MSImpresa
 
         private bool GestDelLavoratore()
         {
-            int iRow = m_cGVLavoratori.RowCount;
             // With no rows, the user is told there is nothing to delete instead of being shown a
             // confirmation.
-            if (iRow == 0) 
+            if (m_cGVLavoratori.RowCount == 0) 
             { 
                 String csMessage1 = "Non ci sono voci da eliminare!!!";
                 XtraMessageBox.Show(csMessage1, "MasterShock");
@@ -385,8 +380,7 @@ namespace MasterShock.MSForm.MSImpresa
 
         private bool GestModLavoratore()
         { 
-            Int32 iRow = m_cGVLavoratori.RowCount;
-            if (iRow == 0)
+            if (m_cGVLavoratori.RowCount == 0)
                 return false;
 
             MSGridSupport cGrid = new MSGridSupport();
@@ -469,7 +463,7 @@ namespace MasterShock.MSForm.MSImpresa
                 cImpresa.m_csSetProd = m_cTxtSetProdImp.Text;
                 cImpresa.m_csTelefono = m_cTxtTelImp.Text;
                 // Every saved company is written with state 0, whether it is new or edited.
-                cImpresa.m_nStato = 0;
+                cImpresa.m_nStato = (int)tblImpresa.cStato.Attivo;
                 cImpresa.Save();
 
                 // The company is saved before it is linked to the current job and its workers,
@@ -485,7 +479,7 @@ namespace MasterShock.MSForm.MSImpresa
                 if(cList == null)
                     return true;
 
-                if (!cMng.RegImpresa_Lavoratore(cImpresa, (XPCollection<tblLavoratore>)m_cGCLavoratori.DataSource))
+                if (!cMng.RegImpresa_Lavoratore(cImpresa, cList))
                     return false;
                                 
                 Program.g_Document.CCurImpresa = cImpresa;

@@ -296,11 +296,11 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 // Scales the reading to the reference period: a8 = aw * sqrt(T / T0) * correction
                 // factor. Example: aw 4, 25% of 8 h gives T 2 h, sqrt(2/8) is 0.5, so with factor
                 // 1 the result is 2.
-                double temp = Math.Sqrt(dTempEsp/ nValOra);
+                double dSqrtRatio = Math.Sqrt(dTempEsp/ nValOra);
 
                 // A correction factor of zero or below is not rejected here, so the result can be
                 // zero or negative even though the inputs passed the guards.
-                dA8 = dAWSum * temp * dFattCorr;                
+                dA8 = dAWSum * dSqrtRatio * dFattCorr;                
 	        }
 	        catch (Exception e)
 	        {
@@ -340,26 +340,26 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 
             try
             {
-                double dSqrtTotHav = 0;
-                double dSqrtTotWbv = 0;
+                double dSumSqHav = 0;
+                double dSumSqWbv = 0;
                 foreach (tblSCValutazione cSCValut in cCollSCValut)
                 {
                     // Family 0 is summed as hand-arm and family 1 as whole-body. Any other family
                     // value is left out of both totals.
-                    if (cSCValut.m_nFamiglia == 0)
+                    if (cSCValut.m_nFamiglia == (int)tblSCValutazione.cType.HAV)
                     {
-                        dSqrtTotHav += Math.Pow(cSCValut.m_dA8,2);
+                        dSumSqHav += Math.Pow(cSCValut.m_dA8,2);
                     }
-                    if (cSCValut.m_nFamiglia == 1)
+                    if (cSCValut.m_nFamiglia == (int)tblSCValutazione.cType.WBV)
                     {
-                        dSqrtTotWbv += Math.Pow(cSCValut.m_dA8, 2);
+                        dSumSqWbv += Math.Pow(cSCValut.m_dA8, 2);
                     }                    
                 }
 
                 // Partial exposures combine as the square root of the sum of squares. Example: 3
                 // and 4 give 5. An empty collection gives 0 for both totals.
-                dTotVibrazHav = Math.Sqrt(dSqrtTotHav);
-                dTotVibrazWbv = Math.Sqrt(dSqrtTotWbv);
+                dTotVibrazHav = Math.Sqrt(dSumSqHav);
+                dTotVibrazWbv = Math.Sqrt(dSumSqWbv);
             }
             catch (Exception e)
             {
@@ -370,7 +370,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
             return true; 
         }
 
-        public bool VerLimitHav(double nVibrHav, out cTypeRischio nTypeRisc)
+        public bool VerLimitHav(double dVibrHav, out cTypeRischio nTypeRisc)
         {
             nTypeRisc = cTypeRischio.Nessuno;
 
@@ -378,7 +378,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 	        {
                 // The range checks below do not overlap, so at most one of them sets the level.
                 // Values of zero or below, and NaN, keep Nessuno.
-                if (nVibrHav <= 0)
+                if (dVibrHav <= 0)
                 {
                     nTypeRisc = cTypeRischio.Nessuno;
                 }
@@ -386,17 +386,17 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 // Hand-arm limits: up to 2.5 is low, above 2.5 up to 5 is medium, above 5 is
                 // unacceptable. Each upper bound belongs to the lower band, so exactly 2.5 is
                 // Basso.
-                if ((nVibrHav > 0) && (nVibrHav <= 2.5))
+                if ((dVibrHav > 0) && (dVibrHav <= 2.5))
                 {
                     nTypeRisc = cTypeRischio.Basso;
                 }
 
-                if ((nVibrHav > 2.5) && (nVibrHav <= 5))
+                if ((dVibrHav > 2.5) && (dVibrHav <= 5))
                 {
                     nTypeRisc = cTypeRischio.Medio;
                 }
 
-                if ( nVibrHav > 5 )
+                if ( dVibrHav > 5 )
                 {
                     nTypeRisc = cTypeRischio.Inaccettabile;
                 }
@@ -409,13 +409,13 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
             return true;
         }
 
-        public bool VerLimitWbv(double nVibrWbv, out cTypeRischio nTypeRisc)
+        public bool VerLimitWbv(double dVibrWbv, out cTypeRischio nTypeRisc)
         {
             nTypeRisc = cTypeRischio.Nessuno;
 
             try
             {
-                if (nVibrWbv <= 0)
+                if (dVibrWbv <= 0)
                 {
                     nTypeRisc = cTypeRischio.Nessuno;
                 }
@@ -423,17 +423,17 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 // Whole-body limits: up to 0.5 is low, above 0.5 up to 1 is medium, above 1 is
                 // unacceptable. As with hand-arm, exactly 0.5 and exactly 1 fall in the lower
                 // band.
-                if ((nVibrWbv > 0) && (nVibrWbv <= 0.5))
+                if ((dVibrWbv > 0) && (dVibrWbv <= 0.5))
                 {
                     nTypeRisc = cTypeRischio.Basso;
                 }
 
-                if ((nVibrWbv > 0.5) && (nVibrWbv <= 1))
+                if ((dVibrWbv > 0.5) && (dVibrWbv <= 1))
                 {
                     nTypeRisc = cTypeRischio.Medio;
                 }
 
-                if (nVibrWbv > 1)
+                if (dVibrWbv > 1)
                 {
                     nTypeRisc = cTypeRischio.Inaccettabile;
                 }
@@ -521,8 +521,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 
         private CriteriaOperator GetCritSCValutazByValutazione(tblValutazione cValut)
         {
-            CriteriaOperator cCritFinal = new BinaryOperator("m_cValutazione", cValut, BinaryOperatorType.Equal);
-            return cCritFinal;
+            return new BinaryOperator("m_cValutazione", cValut, BinaryOperatorType.Equal);
         }
 
         public bool LoadSCValutazByValutazione(tblValutazione cValut, out XPCollection<tblSCValutazione> cCollScValut)
@@ -748,8 +747,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 
                 CriteriaOperator cCritFinal = CriteriaOperator.And(cCrit1, cCrit2);
 
-                XPCollection<tblValut_Lavor> cColl = new XPCollection<tblValut_Lavor>(cCritFinal);
-                return cColl;
+                return new XPCollection<tblValut_Lavor>(cCritFinal);
             }
             catch (Exception e)
             {
@@ -819,7 +817,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
         /// </summary>
         public CriteriaOperator GetCritBanca(int nBanca)
         {
-            if (nBanca > 2)
+            if (nBanca > (int)tblSCValutazione.cIndBanca.Produttore)
             {
                 return null;
             }
@@ -842,7 +840,7 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
                 return false;
             }
 
-            if ( nBanca > 2)
+            if ( nBanca > (int)tblSCValutazione.cIndBanca.Produttore)
             {
                 return false;
             }

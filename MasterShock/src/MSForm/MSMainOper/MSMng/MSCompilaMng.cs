@@ -305,7 +305,6 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 
             try
             {
-                MSValutazMng cValMng = new MSValutazMng();
                 if (cValutaz.m_nLevel == 1)
                 {
                     return true;
@@ -321,8 +320,8 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
         }
 
         /// <summary>
-        /// Every loaded assessment must have level 1. One assessment at another level fails the
-        /// whole job.
+        /// Only the job's level-1 assessments are loaded, and at least one is required. Each must
+        /// then pass the single level check.
         /// </summary>
         public bool VerSCValutazione(tblLavoro cLavoro)
         {
@@ -333,11 +332,11 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
 
             try
             {
-                MSValutazMng cValutaz = new MSValutazMng();
+                MSValutazMng cValutMng = new MSValutazMng();
 
                 XPCollection<tblValutazione> cCollValut = new XPCollection<tblValutazione>();
 
-                if (!cValutaz.LoadValutazioneByLavoro(cLavoro, out cCollValut, 1))
+                if (!cValutMng.LoadValutazioneByLavoro(cLavoro, out cCollValut, 1))
                 {
                     return false;
                 }
@@ -411,9 +410,8 @@ namespace MasterShock.MSForm.MSMainOper.MSMng
         }
 
         /// <summary>
-        /// Only level-1 assessments are checked for workers, and others are skipped here. Within
-        /// the full validation, those others have already failed the level check, which runs
-        /// earlier.
+        /// Only the job's level-1 assessments are loaded, and at least one is required. Each must
+        /// have at least one worker linked.
         /// </summary>
         public bool VerLavoratoriSCValut(tblLavoro cLavoro)
         {

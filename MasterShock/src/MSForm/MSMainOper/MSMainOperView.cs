@@ -285,7 +285,7 @@ namespace MasterShock.MSForm.MSMainOper {
             string csLavo = "Lavoro";
             string csComm = "Committente";
             string csImpre = "Impresa";
-            string csGrpLavO = "Gruppo Lavoro";
+            string csGrpLav = "Gruppo Lavoro";
             string csLavo_Scheda = "Assoc. Lavoratori a Gruppo";
             string csValuta = "Valutazione";
             MSCompilaMng cClsMng = new MSCompilaMng();
@@ -324,10 +324,10 @@ namespace MasterShock.MSForm.MSMainOper {
             //Verifico che nella Todo List ci sia un scheda di valutaz.
             if (!cClsMng.VerSCValutazione(Program.g_Document.CCurLavoro)) {
                 m_cPtcChkScValid.Image = m_cImgListChk.Images[0];
-                m_cLblChkScValida.Text = "<<" + csGrpLavO + ">>";
+                m_cLblChkScValida.Text = "<<" + csGrpLav + ">>";
             } else {
                 m_cPtcChkScValid.Image = m_cImgListChk.Images[1];
-                m_cLblChkScValida.Text = csGrpLavO;
+                m_cLblChkScValida.Text = csGrpLav;
             }
             //Verifico che nella Todo List ci sia un lavoratore per scheda valutaz.
             if (!cClsMng.VerLavoratoriSCValut(Program.g_Document.CCurLavoro)) {
@@ -361,7 +361,7 @@ namespace MasterShock.MSForm.MSMainOper {
                 return false;
             }
             MSForm.MSLavoro.MSLavoroMng.MSLavoroMng cClsMng = new MSLavoro.MSLavoroMng.MSLavoroMng();
-            //Cerca la pratica mediante l-id
+            //Cerca il lavoro della pratica
             tblLavoro cLavoro = cClsMng.LoadLavoroByPratica(cPratica);
             Program.g_Document.CCurLavoro = cLavoro;
             if (cLavoro == null) {
@@ -645,10 +645,9 @@ namespace MasterShock.MSForm.MSMainOper {
             double dTempEsp = cScValutFrm.DTempEsp;
             double dFattCorr = cScValutFrm.DFattCorr;
             //Aggiungo la scheda alla valutazione
-            MasterShock.MSForm.MSMainOper.MSMng.MSValutazMng cClsMng1 = new MSValutazMng();
-            // The collection is passed by ref because the manager may replace it. The card is
-            // added to CCurValutazione, which GetTreeSelValut has just set to cValut.
-            if (!cClsMng1.AddSchedaToValutazione(ref m_cCollSCValut, cHw, Program.g_Document.CCurValutazione, dTempEsp, dFattCorr)) {
+            MasterShock.MSForm.MSMainOper.MSMng.MSValutazMng cValutMng = new MSValutazMng();
+            // The card is added to CCurValutazione, which GetTreeSelValut has just set to cValut.
+            if (!cValutMng.AddSchedaToValutazione(ref m_cCollSCValut, cHw, Program.g_Document.CCurValutazione, dTempEsp, dFattCorr)) {
                 return false;
             }
             //Ricalcolo il Totale del rischio vibrazioni

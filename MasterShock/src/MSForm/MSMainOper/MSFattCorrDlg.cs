@@ -63,14 +63,14 @@ namespace MasterShock.MSForm.MSMainOper
         {
             MSModelloMng cMngMdl = new MSModelloMng();
 
-            XPCollection<Fattori_Correttivi> m_cCollFattCorr = null;
+            XPCollection<Fattori_Correttivi> cCollFattCorr = null;
 
             //..carica tutti i fattori correttivi
-            if (!cMngMdl.LoadAllFattCorr(out m_cCollFattCorr))
+            if (!cMngMdl.LoadAllFattCorr(out cCollFattCorr))
                 return false;
 
             //..carica il tree
-            m_cTreeFattCorr.DataSource = m_cCollFattCorr;
+            m_cTreeFattCorr.DataSource = cCollFattCorr;
             m_cTreeFattCorr.ExpandAll();
 
             return true;
@@ -82,8 +82,8 @@ namespace MasterShock.MSForm.MSMainOper
         /// </summary>
         private Boolean GestOk() 
         {
-            int m_nNodes = m_cTreeFattCorr.AllNodesCount;
-            if (m_nNodes == 0)
+            int nNodes = m_cTreeFattCorr.AllNodesCount;
+            if (nNodes == 0)
                 return false;
 
             MSTreeSupport cMSTreeSupp = new MSTreeSupport();

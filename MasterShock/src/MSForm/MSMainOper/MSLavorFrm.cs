@@ -815,7 +815,7 @@ namespace MasterShock.MSForm.MSMainOper
 
       // Only a non-null evaluation is stored and only then are the controls built. With a null
       // argument the method returns before InitializeComponent, so the form has no child controls
-      // and every handler that touches a grid or editor would fail.
+      // and none of its event handlers is wired.
       m_cValut = cValut;
 
 			InitializeComponent();

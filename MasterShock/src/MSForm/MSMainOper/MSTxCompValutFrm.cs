@@ -33,8 +33,8 @@ namespace MasterShock.MSForm.MSMainOper
 
         /// <summary>
         /// Each of the three entity arguments must be non-null: if any is null the constructor
-        /// returns before InitializeComponent, so the form has no controls and showing it fails
-        /// when Load runs against the null text control.
+        /// returns before InitializeComponent, so the form has no controls and no Load handler,
+        /// and shows empty.
         /// </summary>
         public MSTxCompValutFrm(MSCommonDef.cTypeStampa cTypeComp, tblLavoro cLavoro, tblCommittente cCommittente, tblImpresa cImpresa)
         {
@@ -110,9 +110,9 @@ namespace MasterShock.MSForm.MSMainOper
             try
             {
                 string		csModelPath		= string.Empty;
-                object		oMissing1		= (object)0;
-                object		oMissing2		= (object)9;
-                object		oMissing3		= (object)false;
+                object		oStart		= 0;
+                object		oFormat		= 9;
+                object		oInsert		= false;
 
                 // Both print types load the same base template; the branches differ only in the
                 // work done after loading.
@@ -135,17 +135,17 @@ namespace MasterShock.MSForm.MSMainOper
                 // path.
                 if (csModelPath != "")
                 {
-                    m_cTXTextCtr.Load(csModelPath, oMissing1, oMissing2, oMissing3);
+                    m_cTXTextCtr.Load(csModelPath, oStart, oFormat, oInsert);
                 }
 
                 // The page layout is copied from the attributes of the file just loaded, so the
                 // view matches the template's margins and size rather than the control's defaults.
-                m_cTXTextCtr.PageMarginL = (int)m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageLeftMargin);
-                m_cTXTextCtr.PageMarginT = (int)m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageTopMargin);
-                m_cTXTextCtr.PageWidth   = (int)m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageWidth);
-                m_cTXTextCtr.PageMarginR = (int)m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageRightMargin);				
-                m_cTXTextCtr.PageMarginB = (int)m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageBottomMargin);
-                m_cTXTextCtr.PageHeight  = (int)m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageHeight);
+                m_cTXTextCtr.PageMarginL = m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageLeftMargin);
+                m_cTXTextCtr.PageMarginT = m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageTopMargin);
+                m_cTXTextCtr.PageWidth   = m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageWidth);
+                m_cTXTextCtr.PageMarginR = m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageRightMargin);				
+                m_cTXTextCtr.PageMarginB = m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageBottomMargin);
+                m_cTXTextCtr.PageHeight  = m_cTXTextCtr.get_LoadSaveAttribute(LoadSaveAttributeConstants.lsaPageHeight);
             }
             catch (Exception x)
             {
@@ -171,9 +171,9 @@ namespace MasterShock.MSForm.MSMainOper
             try
             {
                 string		csModelPath		= string.Empty;
-                object		oMissing1		= (object)0;
-                object		oMissing2		= (object)9;
-                object		oMissing3		= (object)true;
+                object		oStart		= 0;
+                object		oFormat		= 9;
+                object		oInsert		= true;
 
                 csModelPath = Application.StartupPath + @"\modelli\"+ csName;
 
@@ -192,7 +192,7 @@ namespace MasterShock.MSForm.MSMainOper
                     return false;
                 }
                 
-                m_cTXTextCtr.Load(csModelPath, oMissing1, oMissing2, oMissing3);
+                m_cTXTextCtr.Load(csModelPath, oStart, oFormat, oInsert);
             }
             catch (Exception x)
             {
@@ -478,10 +478,10 @@ namespace MasterShock.MSForm.MSMainOper
             foreach (tblValutazione cVal in cCollVal)
             {
                 // gestisco tabella attrezzature
-                XPCollection<tblSCValutazione>		cCollSCValHav = null;
-                if (!cMng1.GetScValutByValutaz_Famiglia(cVal, cType, out cCollSCValHav)) return false;
-                if (cCollSCValHav == null) return false;
-                if (cCollSCValHav.Count == 0) continue;
+                XPCollection<tblSCValutazione>		cCollSCVal = null;
+                if (!cMng1.GetScValutByValutaz_Famiglia(cVal, cType, out cCollSCVal)) return false;
+                if (cCollSCVal == null) return false;
+                if (cCollSCVal.Count == 0) continue;
 
                 // GestNuovaTable
                 m_cTXTextCtr.SelStart = -1;
@@ -501,10 +501,10 @@ namespace MasterShock.MSForm.MSMainOper
                 short			nCurIndiceAtt	= 0;
                 long			nTableNumAtt	= cTxtCtrMng1.TXT_GetTableNumber(ref m_cTXTextCtr, "@rigaTabella$", ref nCurIndiceAtt);
 
-                int		nCountScvalHav = cCollSCValHav.Count;
+                int		nCountScval = cCollSCVal.Count;
                 // Unreachable, because an empty collection has already been skipped by the
                 // continue above. The return true here would also end the loop early.
-                if (nCountScvalHav <= 0)
+                if (nCountScval <= 0)
                 {
                     cTxtCtrMng1.TXT_TableInsertText(ref m_cTXTextCtr, 2, 1, nTableNumAtt, "");
                     return true;
@@ -513,12 +513,12 @@ namespace MasterShock.MSForm.MSMainOper
                 // Dipendenti
                 if (!InsertRowDipendenti(nTableNumTxt, cVal, nCurIndiceTxt)) return false;
 
-                if (!InsertRowAttrezzi(nTableNumAtt, cCollSCValHav, nCurIndiceAtt )) return false;
+                if (!InsertRowAttrezzi(nTableNumAtt, cCollSCVal, nCurIndiceAtt )) return false;
                 
-                if (!ReplaceTotVibr(cCollSCValHav, cType)) return false;
+                if (!ReplaceTotVibr(cCollSCVal, cType)) return false;
 
                 // Preve
-                if (!ReplaceDatiPreven( cVal, cCollSCValHav, cType )) return false;
+                if (!ReplaceDatiPreven( cVal, cCollSCVal, cType )) return false;
             }
             
             return true;     
@@ -643,9 +643,9 @@ namespace MasterShock.MSForm.MSMainOper
         /// Writes one row per tool: make plus model, the correction factor and A8 with two
         /// decimals, and the data source. An unknown source id leaves column 4 empty.
         /// </summary>
-        private bool InsertRowAttrezzi(long nNumberTable, XPCollection<tblSCValutazione> cCollSCValHav, short nCurRow)
+        private bool InsertRowAttrezzi(long nNumberTable, XPCollection<tblSCValutazione> cCollSCVal, short nCurRow)
         {
-            if (cCollSCValHav == null) return false;
+            if (cCollSCVal == null) return false;
 
             try
             {
@@ -655,7 +655,7 @@ namespace MasterShock.MSForm.MSMainOper
                 MSImpresaMng cMng2 = new MSImpresaMng();
                 MSValutazMng cMng3 = new MSValutazMng();
 
-                foreach (tblSCValutazione cScVal in cCollSCValHav)
+                foreach (tblSCValutazione cScVal in cCollSCVal)
                 {
                     string		csAttrezzatura	= cScVal.m_csMarca + " " + cScVal.m_csAttrezzatura;
                     // "N2" formats with two decimals using the current culture, so 1.5 prints as
@@ -702,9 +702,9 @@ namespace MasterShock.MSForm.MSMainOper
 
         #region ReplaceTotVibr
 
-        private bool ReplaceTotVibr(XPCollection<tblSCValutazione> cCollSCValHav, tblSCValutazione.cType cType )
+        private bool ReplaceTotVibr(XPCollection<tblSCValutazione> cCollSCVal, tblSCValutazione.cType cType )
         {
-            if (cCollSCValHav == null) return false;
+            if (cCollSCVal == null) return false;
 
             try
             {
@@ -716,7 +716,7 @@ namespace MasterShock.MSForm.MSMainOper
                 string csVarEspoHav = "@ESP_TOTHAV$";
                 string csEspoHav = string.Empty;
 
-                if (!cMng2.CalcTotValutazioneVibrazione(cCollSCValHav, out dHav, out dWbv)) return false;
+                if (!cMng2.CalcTotValutazioneVibrazione(cCollSCVal, out dHav, out dWbv)) return false;
 
                 int nStartPos = 0;
 
@@ -1105,17 +1105,17 @@ namespace MasterShock.MSForm.MSMainOper
         private void m_cSubMenuCut_Click(object sender, EventArgs e)
         {
             // Clip codes 1, 2 and 3 are cut, copy and paste, the same values as cTypeModTxt.
-            m_cTXTextCtr.Clip(1);
+            m_cTXTextCtr.Clip((int)cTypeModTxt.CUT);
         }
 
         private void m_cSubMenuCopy_Click(object sender, EventArgs e)
         {
-            m_cTXTextCtr.Clip(2);
+            m_cTXTextCtr.Clip((int)cTypeModTxt.COPY);
         }
 
         private void m_cSubMeniPaste_Click(object sender, EventArgs e)
         {
-            m_cTXTextCtr.Clip(3);
+            m_cTXTextCtr.Clip((int)cTypeModTxt.PASTE);
         }
 
         #endregion

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace MasterShock.Tests
 {
-    /// <summary>The job, client, company, worker and qualification dialogs (J6-J10), opened as the
+    /// <summary>The job, client, company, worker and qualification dialogs, opened as the
     /// work view opens them on a current case.</summary>
     public class DialogsTests
     {

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace MasterShock.Tests
 {
-    /// <summary>The start (J1, J2) and the home view with the case dialog (J3).</summary>
+    /// <summary>The start and the home view with the case dialog.</summary>
     public class StartTests : IDisposable
     {
         frmMain m_cMain;

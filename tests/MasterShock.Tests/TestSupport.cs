@@ -76,7 +76,7 @@ namespace MasterShock.Tests
     }
 
     /// <summary>
-    /// Answers the modal dialogs and message boxes that a job opens, as a user would: a timer on
+    /// Answers the modal dialogs and message boxes that the program opens, as a user would: a timer on
     /// the UI thread finds the newest open modal form and hands it to the test's answer.
     /// </summary>
     sealed class DialogAnswerer : IDisposable

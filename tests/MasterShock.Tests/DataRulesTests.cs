@@ -44,12 +44,12 @@ namespace MasterShock.Tests
             MSImpresaMng cMng = new MSImpresaMng();
 
             XPCollection<tblImpresa> cColl;
-            Assert.True(cMng.LoadAllImprese(out cColl, tblCommittente.cStato.Attivo));
+            Assert.True(cMng.LoadAllImprese(out cColl, tblImpresa.cStato.Attivo));
             Assert.Equal(new[] { "Alfa Costruzioni", "Zeta Scavi" }, cColl.Select(i => i.m_csRagSoc).ToArray());
 
             Assert.True(cMng.DelImpresa(cAlfa));
             Assert.Equal((int)tblImpresa.cStato.Eliminato, cAlfa.m_nStato);
-            cMng.LoadAllImprese(out cColl, tblCommittente.cStato.Attivo);
+            cMng.LoadAllImprese(out cColl, tblImpresa.cStato.Attivo);
             Assert.Equal(new[] { "Zeta Scavi" }, cColl.Select(i => i.m_csRagSoc).ToArray());
         }
 

@@ -132,7 +132,7 @@ namespace MasterShock.Tests
             Assert.Equal(new[] { "Bianchi", "Zanella" }, aList);
             Assert.Equal(1, nLeft);
             Assert.Equal(new[] { "Sicuro di volere eliminare il committente selezionato? " }, aMsg);
-            Assert.Equal(1, new XPCollection<tblCommittente>().Single(c => c.m_csCognome == "Zanella").m_nStato);
+            Assert.Equal((int)tblCommittente.cStato.Disattivo, new XPCollection<tblCommittente>().Single(c => c.m_csCognome == "Zanella").m_nStato);
         }
 
         /// <summary>The answers that add a worker through the company dialog.</summary>

@@ -209,7 +209,7 @@ namespace MasterShock.MSForm.MSImpresa
             MSImpresaMng.MSImpresaMng cMng = new MSImpresaMng.MSImpresaMng();
             XPCollection<tblImpresa> cList = null;
           
-            if (!cMng.LoadAllImprese(out cList, tblCommittente.cStato.Attivo))
+            if (!cMng.LoadAllImprese(out cList, tblImpresa.cStato.Attivo))
                 return false;
 
             m_cListImpr.DataSource = cList;

@@ -94,11 +94,7 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
             return true;
         }
 
-        /// <summary>
-        /// Note the state type is tblCommittente.cStato, not tblImpresa.cStato; only its int value
-        /// is compared against m_nStato.
-        /// </summary>
-        public bool LoadAllImprese(out XPCollection<tblImpresa> cCollImp, tblCommittente.cStato cStato) 
+        public bool LoadAllImprese(out XPCollection<tblImpresa> cCollImp, tblImpresa.cStato cStato) 
         {
             cCollImp = null;
 

@@ -13,10 +13,10 @@ namespace MasterShock.MSForm.MSImpresa.MSImpresaMng
     class MSPrevenMng
     {
         /// <summary>
-        /// Defaults used until the caller sets them: class 3, category 3, not confidential, no
+        /// Defaults used until the caller sets them: no risk class, category 3, not confidential, no
         /// description. Saving without setting them stores these values.
         /// </summary>
-        int m_nClasseRischio = 3;
+        int m_nClasseRischio = (int)MSValutazMng.cTypeRischio.Nessuno;
         int m_nCategoria = (int)tblPrevenzione.cTypeCateg.MisTecnOrganizz;
         bool m_bRiservato = false;
         string m_csDescr = null;

@@ -91,7 +91,7 @@ namespace MasterShock.MSForm.MSMainOper
             //..nodo selezionato del tree
             DevExpress.XtraTreeList.Nodes.TreeListNode cNodeCurr = cMSTreeSupp.GetSelNode(m_cTreeFattCorr);
             if (cNodeCurr == null)
-                return false; ;
+                return false;
 
             if (!cMSTreeSupp.ValidateLastNode(cNodeCurr))
                 return false;
